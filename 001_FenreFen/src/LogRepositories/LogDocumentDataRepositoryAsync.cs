@@ -1,0 +1,18 @@
+using FenreFen.BaseRepositories;
+using FenreFen.LogModels;
+using FenreFen.Utility.Enums;
+using Dapper;
+
+namespace FenreFen.LogRepositories
+{
+    /// <summary>
+    /// Async repository for document-data log rows. All of its behavior comes from the generic
+    /// base.
+    /// </summary>
+    public class LogDocumentDataRepositoryAsync:GenericRepositoryAsync<LogDocumentDataModel>
+    {       
+        public LogDocumentDataRepositoryAsync(string connString) : base(connString)
+        {
+        }
+    }
+}

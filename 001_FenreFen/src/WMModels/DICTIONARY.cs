@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using FenreFen.Interfaces;
+using Dapper.Contrib.Extensions;
+
+namespace FenreFen.WMModels
+{
+    /// <summary>
+    /// DDGRUP is marked as the key, so key based lookups use the category alone, not code or
+    /// language.
+    /// </summary>
+    [Table("DICTIONARY")]
+    public class DICTIONARY : IModelBase
+    {
+        //Dictionary Category
+        [Key]
+        public string DDGRUP { get; set; }
+        
+        //Dictionary Code
+        public string DDCODE { get; set; }
+        
+        //Dictionary Language
+        public string DDLANG { get; set; }
+        
+        //Description
+        public string DDDESC { get; set; }
+        
+        //Dictionary Type
+        public string DDKBAS { get; set; }
+        
+        //Status
+        public decimal? DDSTAT { get; set; }
+        
+        //Creation Date
+        public decimal? DDCDAT { get; set; }
+        
+        //Last Update
+        public decimal? DDLUPD { get; set; }
+        
+        //Last Update Users
+        public string DDLUPU { get; set; }
+    }
+}

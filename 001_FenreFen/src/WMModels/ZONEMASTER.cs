@@ -1,0 +1,40 @@
+using FenreFen.Interfaces;
+using Dapper.Contrib.Extensions;
+using System.Runtime.Serialization;
+
+namespace FenreFen.WMModels
+{
+    /// <summary>
+    /// All three keys are [ExplicitKey], so Insert writes the caller's values and Update and Delete
+    /// match on all three. Dapper.Contrib Get takes a single key and does not apply to this type.
+    /// </summary>
+    [Table("ZONEMASTER")]
+    [DataContract(Namespace = "")]
+    public class ZONEMASTER : IModelBase
+    {
+        [ExplicitKey]
+        public string ZSRKOD { get; set; }
+
+        [ExplicitKey]
+        public string ZDPKOD { get; set; }
+
+        /// <summary>
+        /// ZZONE is non-nullable, so an unset zone inserts as 0 and becomes part of the composite
+        /// key.
+        /// </summary>
+        [ExplicitKey]
+        public int ZZONE { get; set; }
+
+        public string ZTANIM { get; set; }
+
+        public decimal? ZSIRA1 { get; set; }
+
+        public decimal? ZSIRA2 { get; set; }
+
+        public decimal? ZCRDAT { get; set; }
+
+        public decimal? ZLUPDT { get; set; }
+
+        public string ZLUPUS { get; set; }
+    }
+}

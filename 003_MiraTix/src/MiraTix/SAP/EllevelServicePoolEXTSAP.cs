@@ -1,0 +1,82 @@
+using FenreFen.Models;
+using MiraTix.SAP.ServiceObjectsSAP.Models;
+using MiraTix.SAP.ServiceObjectsSAP.Requests;
+using MiraTix.SAP.ServiceObjectsSAP.Results;
+using MiraTix.ServiceContracts;
+using MiraTix.ServiceObjects;
+using MiraTix.ServiceObjects.BarcodeServis;
+using MiraTix.ServiceObjects.Extras;
+using MiraTix.ServiceObjects.Lists;
+using MiraTix.ServiceObjects.RecipeInventory;
+using MiraTix.ServiceObjects.SKUMaster;
+using MiraTix.ServiceObjects.Transfer;
+using MiraTix.ServiceObjects.WorkflowService;
+using CyriTor.ServiceObjectsSAP.Common;
+using CyriTor.ServiceObjectsSAP.Models;
+using CyriTor.ServiceObjectsSAP.Requests;
+using CyriTor.ServiceObjectsSAP.Results;
+using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using WMSServiceCore.Helpers;
+namespace MiraTix.SAP
+{
+    [ServiceBehavior(Namespace = "http://ellevel")]
+    public class EllevelServicePoolEXTSAP : IEllevelServicePoolEXTSAP
+    {
+        /// <summary>
+        /// The ConnectionSettings instance is local and dropped when the constructor returns.
+        /// </summary>
+        public EllevelServicePoolEXTSAP() {
+            ConnectionSettings connectionSettings = new ConnectionSettings();
+        }
+
+        /// <summary>
+        /// Each operation builds a new handler per call and returns its result directly; the local
+        /// result objects created first are never returned.
+        /// </summary>
+        public updIntegrationTable_Res updIntegrationTable(updIntegrationTable_Req RequestBody)
+        {
+            updIntegrationTable_Res updIntegrationTable_Res = new updIntegrationTable_Res();
+            ServiceObjectsSAP.Services.Extras.IntegrationTableSAP updIntegrationTable = new ServiceObjectsSAP.Services.Extras.IntegrationTableSAP();
+            return updIntegrationTable.updIntegrationTable(RequestBody);
+        }
+
+        public getViewData_Res getViewData(getViewData_Req RequestBody)
+        {
+            getViewData_Res getViewData_Res = new getViewData_Res();
+            ServiceObjectsSAP.Services.ViewDataSAP getViewData = new ServiceObjectsSAP.Services.ViewDataSAP();
+            return getViewData.getViewData(RequestBody);
+        }
+
+        /// <summary>
+        /// The local names reuse the integration-table wording, but this delegates to
+        /// ATFPaletBlokeCozSAP.
+        /// </summary>
+        public addATFPaletBlokeCoz_Res addATFPaletBlokeCoz(addATFPaletBlokeCoz_Req RequestBody)
+        {
+            addATFPaletBlokeCoz_Res updIntegrationTable_Res = new addATFPaletBlokeCoz_Res();
+            ServiceObjectsSAP.Services.Extras.ATFPaletBlokeCozSAP updIntegrationTable = new ServiceObjectsSAP.Services.Extras.ATFPaletBlokeCozSAP();
+            return updIntegrationTable.addATFPaletBlokeCoz(RequestBody);
+        }
+
+        /// <summary>
+        /// Fully qualified because the MiraTix.SAP and CyriTor request namespaces are both
+        /// imported and may define this name.
+        /// </summary>
+        public addSalesOrderRequest_Res addSalesOrderRequest(CyriTor.ServiceObjectsSAP.Requests.addSalesOrderRequest_Req RequestBody)
+        {
+            ServiceObjectsSAP.Services.Extras.SalesOrderRequestSAP getViewData = new ServiceObjectsSAP.Services.Extras.SalesOrderRequestSAP();
+            return getViewData.addSalesOrderRequest(RequestBody);
+        }
+
+        /// <summary>
+        /// Delegates to the _PELRIRO handler and method, not to one named plainly after the operation.
+        /// </summary>
+        public addPaletTransferFabriq2_Res addPaletTransferFabriq2(addPaletTransferFabriq2_Req RequestBody)
+        {
+            ServiceObjectsSAP.Services.Extras.PaletTransferFabriq2SAP_PELRIRO addPaletTransferFabriq2 = new ServiceObjectsSAP.Services.Extras.PaletTransferFabriq2SAP_PELRIRO();
+            return addPaletTransferFabriq2.addPaletTransferFabriq2_PELRIRO(RequestBody);
+        }
+    }
+}

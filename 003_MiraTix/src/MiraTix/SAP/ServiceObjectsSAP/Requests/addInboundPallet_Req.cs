@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace MiraTix.SAP.ServiceObjectsSAP.Requests
+{
+    [DataContract(Namespace = "http://ellevel")]
+    public class addInboundPallet_Req : CyriTor.ServiceObjectsSAP.Common.RequestSAP
+    {
+        /// <summary>
+        /// Starts empty, so a body without the element reaches the service as an empty list.
+        /// </summary>
+        [DataMember(Order = 3)]
+        public List<FenreFen.WMModels.ENT019> InboundPalletList = new List<FenreFen.WMModels.ENT019>();
+    }
+}

@@ -1,0 +1,17 @@
+using FenreFen.WMModels;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace MiraTix.SAP.ServiceObjectsSAP.Results
+{
+    /// <summary>
+    /// OutboundStatusList starts empty, so a reply with no rows serializes as an empty list.
+    /// </summary>
+    [DataContract(Namespace = "http://ellevel")]
+    public class getOutboundStatus_Res : CyriTor.ServiceObjectsSAP.Common.ResultSAP
+    {
+        [DataMember(Order = 3)]
+        public List<ENT018> OutboundStatusList = new List<ENT018>();
+    }
+}
