@@ -179,7 +179,7 @@ namespace FenreFen.BaseRepositories
                     throw new Exception("SQL is null");
 
                 Sql = Sql.Replace(":", "@");
-                var result = dbConnection.Query<T>(Sql, Params, buffered: true, commandTimeout: TIMEOUT_SN, commandType: commandType);
+                var result = dbConnection.Query<T>(Sql, (object)Params, buffered: true, commandTimeout: TIMEOUT_SN, commandType: commandType);
                 return result;
             }
         }

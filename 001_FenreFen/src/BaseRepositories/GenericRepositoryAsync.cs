@@ -151,7 +151,7 @@ namespace FenreFen.BaseRepositories
             }
         }
 
-        public async Task<IEnumerable<T>> QueryParamsAsync<T>(string Sql, object parameters)
+        public async Task<IEnumerable<T>> QueryParamsAsync<T>(string Sql, object parameters, CommandType? commandType = null)
         {
             using (var conn = connection.getConnection())
             {
@@ -160,7 +160,7 @@ namespace FenreFen.BaseRepositories
 
                 Sql = Sql.Replace(":", "@");
 
-                return await conn.QueryAsync<T>(Sql, parameters, commandTimeout: TIMEOUT_SN);
+                return await conn.QueryAsync<T>(Sql, parameters, commandTimeout: TIMEOUT_SN, commandType: commandType);
             }
         }
 
@@ -210,6 +210,11 @@ namespace FenreFen.BaseRepositories
         public IDbConnection getConnection()
         {
             return connection.getConnection();
+        }
+
+        public Task<IDbConnection> getConnectionAsync()
+        {
+            return connection.getConnectionAsync();
         }
 
         public bool isConnectionOpen()
@@ -294,6 +299,11 @@ namespace FenreFen.BaseRepositories
 
                 return " AND " + field + " IN (" + result + ") ";
             }
+        }
+
+        public Task<string> getInWhereStrAsync(string field, string fieldVal)
+        {
+            return Task.FromResult(getInWhereStr(field, fieldVal));
         }
 
         public string getINStr(List<string> fieldVal)

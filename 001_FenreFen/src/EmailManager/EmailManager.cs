@@ -1,7 +1,7 @@
 using System;
 using System.Net.Mail;
 using System.Net;
-using FenreFen.Helpers.Enums;
+using static FenreFen.Helpers.Enums;
 using System.IO;
 using System.Reflection;
 using Dapper;

@@ -1,4 +1,4 @@
-using FenreFen.Helpers.Enums;
+using static FenreFen.Helpers.Enums;
 using Dapper.Contrib.Extensions;
 using System;
 

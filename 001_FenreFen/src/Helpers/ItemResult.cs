@@ -1,4 +1,4 @@
-using FenreFen.Enums;
+using static FenreFen.Helpers.Enums;
 
 namespace FenreFen.Helpers
 {

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using FenreFen.BaseRepositories;
 using FenreFen.LogModels;
-using FenreFen.GeneralModels;
 using FenreFen.LogRepositories;
 using Newtonsoft.Json;
-using FenreFen.GeneralV2.Models;
 using FenreFen.WMRepositories;
 using Dapper;
 

@@ -1,6 +1,6 @@
 using FenreFen.LogRepositories;
 using FenreFen.LogModels;
-using FenreFen.Enums;
+using static FenreFen.Helpers.Enums;
 using FenreFen.WMRepositories;
 using System;
 using System.Collections.Generic;

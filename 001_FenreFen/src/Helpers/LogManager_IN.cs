@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using FenreFen.BaseRepositories;
 using FenreFen.LogModels;
-using FenreFen.GeneralModels;
 using FenreFen.LogRepositoriesIN;
 namespace FenreFen.Helpers
 

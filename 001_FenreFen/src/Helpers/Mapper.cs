@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using FenreFen.LogModels;
-using FenreFen.GeneralModels;
 using System.Reflection;
 using System.Text.RegularExpressions;
 

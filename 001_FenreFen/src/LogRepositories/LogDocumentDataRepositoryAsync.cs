@@ -1,6 +1,5 @@
 using FenreFen.BaseRepositories;
 using FenreFen.LogModels;
-using FenreFen.Utility.Enums;
 using Dapper;
 
 namespace FenreFen.LogRepositories

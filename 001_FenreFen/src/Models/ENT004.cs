@@ -19,7 +19,7 @@ namespace FenreFen.Models
         /// Database key only. It is kept out of both XML and data contract output, so a serialized
         /// record never carries its row identity and a receiver has to match rows on other fields.
         /// </summary>
-        [Key]
+        [Dapper.Contrib.Extensions.Key]
         [XmlIgnore]
         [IgnoreDataMember]
         public long S04ID { get; set; }

@@ -14,7 +14,7 @@ namespace FenreFen.Models
     [DataContract(Namespace = "")]
     public class ENT004PL : IModelBase
     {
-        [Key]
+        [Dapper.Contrib.Extensions.Key]
         [XmlIgnore]
         [IgnoreDataMember]
         public long S04ID { get; set; }

@@ -15,7 +15,7 @@ namespace FenreFen.Models
     [DataContract(Namespace = "")]
     public class ENT013_MST : IModelBase
     {
-        [Key]
+        [Dapper.Contrib.Extensions.Key]
         [XmlIgnore]
         [IgnoreDataMember]
         public long S13ID { get; set; }

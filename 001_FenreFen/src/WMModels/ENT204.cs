@@ -35,7 +35,7 @@ namespace FenreFen.WMModels
         /// Database-generated key: Dapper.Contrib leaves it out of inserts and sets it from the new
         /// identity after Insert.
         /// </summary>
-        [Key, XmlIgnore, IgnoreDataMember] public long S204ID { get; set; }
+        [Dapper.Contrib.Extensions.Key, XmlIgnore, IgnoreDataMember] public long S204ID { get; set; }
         public int? S204STAT { get; set; }
         public DateTime? S204TMZM { get; set; }
         public long? ERP_ID { get; set; }

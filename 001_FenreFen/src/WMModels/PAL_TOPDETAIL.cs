@@ -1,6 +1,5 @@
 using FenreFen;
 using FenreFen.Interfaces;
-using FenreFen.WM;
 using Newtonsoft.Json;
 using System;
 

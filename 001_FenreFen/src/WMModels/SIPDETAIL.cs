@@ -1,9 +1,7 @@
-using FenreFen.Abstraction;
 using FenreFen.Interfaces;
 using Dapper.Contrib.Extensions;
 using System.Runtime.Serialization;
 using System;
-using FenreFen.Classes;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using FenreFen.Helpers;

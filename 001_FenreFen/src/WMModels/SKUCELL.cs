@@ -1,8 +1,6 @@
-using FenreFen.Abstraction;
 using FenreFen.Interfaces;
 using Dapper.Contrib.Extensions;
 using System.Runtime.Serialization;
-using FenreFen.Classes;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using FenreFen.Helpers;

@@ -1,6 +1,6 @@
 using FenreFen.BaseRepositories;
 using FenreFen.Helpers;
-using FenreFen.Helpers.Enums;
+using static FenreFen.Helpers.Enums;
 using FenreFen.TaskManager.Models;
 using System;
 using System.IO;

@@ -87,7 +87,6 @@ namespace FenreFen.TaskManager.CommonTasks
         /// </summary>
         public static Stream GetAttachment(DataTable dataTable)
         {
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
             MemoryStream stream = new MemoryStream();
             using (var package = new ExcelPackage(stream))
             {

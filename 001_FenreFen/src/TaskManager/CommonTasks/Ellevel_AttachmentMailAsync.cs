@@ -101,9 +101,6 @@ namespace FenreFen.TaskManager.CommonTasks
         /// </summary>
         public static Stream GetAttachment(DataTable dataTable)
         {
-            // EPPlus requires a license context before a package is created; setting it is a
-            // static, process-wide side effect.
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
             MemoryStream stream = new MemoryStream();
             // Disposing the package does not close the MemoryStream, which is why it can be
             // rewound and returned afterwards.

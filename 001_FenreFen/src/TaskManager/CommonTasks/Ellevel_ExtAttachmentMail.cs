@@ -1,6 +1,6 @@
 using FenreFen.EmailManager.Tasks;
 using FenreFen.Helpers;
-using FenreFen.Helpers.Enums;
+using static FenreFen.Helpers.Enums;
 using FenreFen.LogModels;
 using FenreFen.TaskManager.Models;
 using FenreFen.WMRepositories;
@@ -76,8 +76,6 @@ namespace FenreFen.TaskManager.CommonTasks
         /// </summary>
         public static Stream GetAttachment(DataTable dataTable)
         {
-            // EPPlus requires a license context to be set before an ExcelPackage is created.
-            OfficeOpenXml.ExcelPackage.LicenseContext = LicenseContext.Commercial;
             Stream stream = new MemoryStream();
             {
                 using (var rr = new ExcelPackage(stream))

@@ -1,0 +1,6 @@
+namespace FenreFen.EllevelTV.Interfaces
+{
+    public interface IEllevelTV_GeneralSettings
+    {
+    }
+}

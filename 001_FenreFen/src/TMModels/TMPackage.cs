@@ -1,0 +1,6 @@
+namespace FenreFen.TMModels
+{
+    public class TMPackage
+    {
+    }
+}

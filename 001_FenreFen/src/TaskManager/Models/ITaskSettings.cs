@@ -1,0 +1,6 @@
+namespace FenreFen.TaskManager.Models
+{
+    public interface ITaskSettings
+    {
+    }
+}
