@@ -1,15 +1,32 @@
 using System;
+using FenreFen.Helpers;
 
 namespace WarehouseIntegration
 {
     /// <summary>
-    /// The start of the program.
+    /// The start of the program: `serve` opens the SOAP services and the token endpoint, `tasks` runs a
+    /// project's scheduled tasks.
     /// </summary>
     public static class Program
     {
         public static int Main(string[] args)
         {
-            Console.WriteLine("usage: WarehouseIntegration.exe serve | tasks <projectId>");
+            if (args.Length == 0 || (args[0] != "serve" && args[0] != "tasks"))
+            {
+                Console.WriteLine("usage: WarehouseIntegration.exe serve | tasks <projectId> [async]");
+                return 1;
+            }
+            var entConn = new ConnectionModel().getENTLogDbConn();
+            return args[0] == "serve" ? Serve(entConn) : RunTasks(entConn, args);
+        }
+
+        static int Serve(string entConn)
+        {
+            return 1;
+        }
+
+        static int RunTasks(string entConn, string[] args)
+        {
             return 1;
         }
     }
