@@ -128,7 +128,8 @@ namespace FenreFen.Helpers
             EllevelWM_CLIENT_API,
             Ellevel_TM_API,
             EllevelTV,
-            Ellevel_TM_HH
+            Ellevel_TM_HH,
+            WM
         }
     }
 }

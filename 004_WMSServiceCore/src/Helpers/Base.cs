@@ -1,6 +1,5 @@
 using FenreFen.Helpers;
 using FenreFen.Interfaces;
-using FenreFen.WebUI.Helpers;
 using FenreFen.WebUI.Models;
 using FenreFen.WebUI.Repositories;
 using FenreFen.WMModels;

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Web;
 using WMSServiceCore.Models;
 using WMSServiceCore.Models.QueryModels;
-using static FenreFen.Helpers.BaseHelper;
 namespace WMSServiceCore.Repositories
 {
     public class OutboundDeliveryRepository : GenericRepository<OutboundDeliveryModel>

@@ -28,7 +28,7 @@ namespace WMSServiceCore.Repositories
                                             group by c.name, t.name"
                                         , (FieldName ?? "").Replace("'", "''"));
             // Throws if no column has this name, since the result array is then empty.
-            return Query(sql).ToArray()[0].name;
+            return ((dynamic)Query(sql).ToArray()[0]).name;
             
         }
 

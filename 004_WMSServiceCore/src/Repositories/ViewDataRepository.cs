@@ -24,7 +24,7 @@ namespace WMSServiceCore.Repositories
         private string getViewSource(string ViewName)
         {
             string sql = string.Format(@"SELECT top 1 QUOTENAME(SCHEMA_NAME(o.schema_id)) + '.' + QUOTENAME(o.name) as fullName FROM sys.objects as o  with(nolock) WHERE o.type = 'V' AND upper(o.name) = replace(upper('{0}'),'DBO.','') ORDER BY case when o.schema_id = SCHEMA_ID('dbo') then 0 else 1 end", ViewName.Replace("'", "''"));
-            var rows = Query(sql).ToArray();
+            dynamic[] rows = Query(sql).ToArray();
             // Only names found among real views reach the FROM clause, so a caller cannot inject
             // text through the view name.
             if (rows.Length == 0) throw new Exception(string.Format("{0} View not Found", ViewName));

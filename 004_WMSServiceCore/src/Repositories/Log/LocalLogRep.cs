@@ -1,5 +1,5 @@
 using FenreFen.Helpers;
-using FenreFen.Helpers.Enums;
+using static FenreFen.Helpers.Enums;
 using FenreFen.LogModels;
 using FenreFen.WebUI.Models;
 using System.Collections.Generic;

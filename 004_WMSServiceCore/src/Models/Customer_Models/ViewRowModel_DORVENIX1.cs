@@ -1,0 +1,7 @@
+
+namespace WMSServiceCore.Models.Customer_Models
+{
+    public class ViewRowModel_DORVENIX1
+    {
+    }
+}

@@ -1,0 +1,7 @@
+
+namespace WMSServiceCore.Models
+{
+    public class OutboundOrderPropModel
+    {
+    }
+}
