@@ -85,6 +85,11 @@ namespace CyriTor
             OutboundOrderSAP oOutboundOrderSAP = new OutboundOrderSAP();
             return oOutboundOrderSAP.addOutboundOrder(RequestBody);
         }
+        public addReservationOrder_Res addReservationOrder(addReservationOrder_Req RequestBody)
+        {
+            ReservationOrderSAP oReservationOrderSAP = new ReservationOrderSAP();
+            return oReservationOrderSAP.addReservationOrder(RequestBody);
+        }
         /// <summary>
         /// This uses the MiraTix request and result types, not the CyriTor ones. Swapping them
         /// changes the message contract seen by callers.

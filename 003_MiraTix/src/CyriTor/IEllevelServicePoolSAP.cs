@@ -1,6 +1,5 @@
 using MiraTix.SAP.ServiceObjectsSAP.Requests;
 using MiraTix.SAP.ServiceObjectsSAP.Results;
-using MiraTix.ServiceObjects_SAP.Requests;
 using System.ServiceModel;
 
 namespace CyriTor
@@ -40,6 +39,9 @@ namespace CyriTor
 
         [OperationContract(Name = "addOutboundOrder")]
         CyriTor.ServiceObjectsSAP.Results.addOutboundOrder_Res addOutboundOrder(CyriTor.ServiceObjectsSAP.Requests.addOutboundOrder_Req RequestBody);
+
+        [OperationContract(Name = "addReservationOrder")]
+        CyriTor.ServiceObjectsSAP.Results.addReservationOrder_Res addReservationOrder(CyriTor.ServiceObjectsSAP.Requests.addReservationOrder_Req RequestBody);
 
         /// <summary>
         /// The result and request types for this and the operations below come from the MiraTix

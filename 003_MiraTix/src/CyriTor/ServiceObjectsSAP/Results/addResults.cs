@@ -4,8 +4,6 @@ using CyriTor.ServiceObjectsSAP.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using WMSServiceCore.Helpers;
-using WMSServiceCore.Models.TableModels;
-using static MiraTix.ServiceObjects.Transfer.TransferOrder;
 
 namespace CyriTor.ServiceObjectsSAP.Results
 {

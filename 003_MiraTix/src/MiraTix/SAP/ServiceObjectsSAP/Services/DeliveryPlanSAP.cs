@@ -1,6 +1,5 @@
 using FenreFen.Models;
 using MiraTix.ServiceObjects.Sevk;
-using MiraTix.ServiceObjects.Transfer;
 using MiraTix.SAP.ServiceObjectsSAP.Requests;
 using MiraTix.SAP.ServiceObjectsSAP.Results;
 using System;
