@@ -17,6 +17,7 @@ namespace WarehouseIntegration
                 return 1;
             }
             var entConn = new ConnectionModel().getENTLogDbConn();
+            Databases.CreateMissing();
             return args[0] == "serve" ? Serve(entConn) : RunTasks(entConn, args);
         }
 

@@ -76,7 +76,7 @@ namespace FenreFen.Helpers
                 if (this.connectionString == null && this.connectionString == "") throw new Exception("Connection Factory ye connectionString atanmamış! ..");
                 try
                 {
-                    var dbProviderFactory = System.Data.Common.DbProviderFactories.GetFactory("System.Data.SqlClient");
+                    var dbProviderFactory = providerFactory();
 
                     this.conn = dbProviderFactory.CreateConnection();
                     this.conn.ConnectionString = this.connectionString;
@@ -108,8 +108,7 @@ namespace FenreFen.Helpers
 
                 try
                 {
-                    var dbProviderFactory = System.Data.Common.DbProviderFactories
-                        .GetFactory("System.Data.SqlClient");
+                    var dbProviderFactory = providerFactory();
                     this.conn = dbProviderFactory.CreateConnection();
                     this.conn.ConnectionString = this.connectionString;
                 }
@@ -132,9 +131,13 @@ namespace FenreFen.Helpers
 
         public System.Data.Common.DbProviderFactory getFactory()
         {
-            System.Data.Common.DbProviderFactory DBPF = System.Data.Common.DbProviderFactories.GetFactory("System.Data.SqlClient");
+            System.Data.Common.DbProviderFactory DBPF = providerFactory();
             return DBPF;
         }
+
+        // The provider's invariant name comes from appSettings DbProviderName, by default System.Data.SqlClient.
+        static System.Data.Common.DbProviderFactory providerFactory() => System.Data.Common.DbProviderFactories.GetFactory(
+            System.Configuration.ConfigurationManager.AppSettings["DbProviderName"] ?? "System.Data.SqlClient");
 
         public void Open()
         {

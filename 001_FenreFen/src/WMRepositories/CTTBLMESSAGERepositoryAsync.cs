@@ -32,7 +32,7 @@ namespace FenreFen.WMRepositories
             string sql = "select * from CTTBLMESSAGE  with(nolock) where MSGLAN = @LANG";
             // A new connection per call, disposed once the results have been materialized into a
             // list, so nothing stays open after the method returns.
-            using (var connection = new SqlConnection(messageConnString))
+            using (var connection = new Helpers.ConnectionFactory(messageConnString).getConnection())
             {
                 var result = await connection.QueryAsync<CTTBLMESSAGE>(sql, new { LANG });
                 return result.ToList();
