@@ -1,4 +1,6 @@
 using System;
+using System.ServiceModel;
+using System.Threading;
 using FenreFen.Helpers;
 
 namespace WarehouseIntegration
@@ -23,7 +25,14 @@ namespace WarehouseIntegration
 
         static int Serve(string entConn)
         {
-            return 1;
+            foreach (var service in new[] { typeof(CyriTor.EllevelServicePoolSAP), typeof(MiraTix.SAP.EllevelServicePoolEXTSAP) })
+            {
+                var host = new ServiceHost(service);
+                host.Open();
+                foreach (var endpoint in host.Description.Endpoints) Console.WriteLine("SOAP " + endpoint.Address);
+            }
+            new ManualResetEvent(false).WaitOne();
+            return 0;
         }
 
         static int RunTasks(string entConn, string[] args)
