@@ -1,0 +1,79 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+using Xunit;
+
+namespace WarehouseIntegration.Tests
+{
+    /// <summary>
+    /// The program as a user starts it: `WarehouseIntegration.exe serve` under Mono, working in the test databases'
+    /// folder (TestDatabase), killed when the tests end. Test classes join it with [Collection("serve")].
+    /// </summary>
+    public class ServeFixture : IDisposable
+    {
+        public const string SoapUrl = "http://127.0.0.1:8731/EllevelServicePoolSAP";
+        public const string ExtUrl = "http://127.0.0.1:8731/EllevelServicePoolEXTSAP";
+        public static readonly XNamespace Ns = "http://ellevel";
+        readonly Process process;
+
+        public ServeFixture()
+        {
+            process = Start("serve");
+            for (int i = 0; i < 120; i++)
+            {
+                try { new TcpClient("127.0.0.1", 8731).Close(); return; }
+                catch (SocketException) { Thread.Sleep(500); }
+                if (process.HasExited) break;
+            }
+            throw new Exception("serve did not start: " + process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd());
+        }
+
+        /// <summary>
+        /// Runs the executable with the given verb and arguments in the test databases' folder.
+        /// </summary>
+        public static Process Start(params string[] args)
+        {
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WarehouseIntegration.exe") + "\" " + string.Join(" ", args))
+            {
+                WorkingDirectory = TestDatabase.Folder,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            return Process.Start(info);
+        }
+
+        /// <summary>
+        /// Posts one SOAP operation (its request body's inner XML) and returns the operation's result element.
+        /// </summary>
+        public static XElement Call(string url, string contract, string operation, string requestBody)
+        {
+            string envelope = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><" + operation + " xmlns=\"http://ellevel\"><RequestBody>"
+                + requestBody + "</RequestBody></" + operation + "></s:Body></s:Envelope>";
+            using (var client = new HttpClient())
+            {
+                var content = new StringContent(envelope, Encoding.UTF8, "text/xml");
+                content.Headers.Add("SOAPAction", "\"http://ellevel/" + contract + "/" + operation + "\"");
+                string answer = client.PostAsync(url, content).Result.Content.ReadAsStringAsync().Result;
+                return XDocument.Parse(answer).Descendants(Ns + (operation + "Result")).Single();
+            }
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited) process.Kill();
+        }
+    }
+
+    [CollectionDefinition("serve")]
+    public class ServeCollection : ICollectionFixture<ServeFixture>
+    {
+    }
+}
