@@ -28,6 +28,7 @@ namespace WarehouseIntegration
             foreach (var service in new[] { typeof(CyriTor.EllevelServicePoolSAP), typeof(MiraTix.SAP.EllevelServicePoolEXTSAP) })
             {
                 var host = new ServiceHost(service);
+                host.Description.Behaviors.Add(new RequestCopy());
                 host.Open();
                 foreach (var endpoint in host.Description.Endpoints) Console.WriteLine("SOAP " + endpoint.Address);
             }
