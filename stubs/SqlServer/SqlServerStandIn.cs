@@ -48,7 +48,7 @@ namespace SqlServerStandIn
         {
             Close();
             var file = Path.Combine(Path.GetFullPath(DataSource), Database + ".sqlite");
-            Inner = new SqliteConnection("Data Source=" + file + ";Default Timeout=60");
+            Inner = new SqliteConnection("Data Source=" + file);
             Inner.Open();
         }
 
