@@ -34,7 +34,7 @@ namespace SqlServerStandIn
 
             s = Regex.Replace(s, @"\bwith\s*\(\s*nolock\s*\)", "", I);
             s = Regex.Replace(s, @"(\[dbo\]|\bdbo)\.", "", I);
-            s = Regex.Replace(s, @"(?<=^\s*)delete\s+(?!from\b)", "delete from ", I);
+            s = Regex.Replace(s, @"(?<=^\s*)delete\s+(?!from\b)", "delete from ", I); // DELETE table WHERE ...
             s = Regex.Replace(s, @"(\w+)\s+bigint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+NOT\s+NULL\s+PRIMARY\s+KEY", "$1 INTEGER PRIMARY KEY AUTOINCREMENT", I);
             s = Regex.Replace(s, @"\(\s*max\s*\)", "(-1)", I); // nvarchar(max): length -1, as INFORMATION_SCHEMA reports it
             s = Regex.Replace(s, @"\+(?=\s*\u0001)|(?<=\u0002\s*)\+", "||");
@@ -44,6 +44,8 @@ namespace SqlServerStandIn
                 ? "(CAST(strftime('%s', " + a[2] + ") AS INTEGER) / 60 - CAST(strftime('%s', " + a[1] + ") AS INTEGER) / 60)" : null);
             s = Calls(s, "CONVERT", a => a.Length == 3 && a[0].Trim().ToLowerInvariant() == "varchar" && a[2].Trim() == "112"
                 ? "strftime('%Y%m%d', " + a[1] + ")" : null);
+            // The WMS function ex_func_GetOrderWaybillNo(company, order): the order's waybill (irsaliye) number from
+            // ENT009, '' when it has none. A subquery, since a SQLite function cannot read tables.
             s = Calls(s, "ex_func_GetOrderWaybillNo", a => a.Length == 2
                 ? "IFNULL((SELECT CAST(MAX(S09INUM) AS TEXT) FROM ENT009 WHERE S09SKOD = " + a[0] + " AND S09SIPN = " + a[1] + "), '')" : null);
             s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)\s*-\s*1\b", Now.Replace("'localtime'", "'localtime','-1 day'"), I);
