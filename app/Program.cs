@@ -22,7 +22,13 @@ namespace WarehouseIntegration
 
         static int Serve(string entConn)
         {
-            return 1;
+            RalraTec.Helpers.Common.LogConnStr = entConn;
+            RalraTec.Helpers.Common.licenceLogRep = new FenreFen.Lisans.Repositories.LicenceLogRepository(entConn);
+            var tokenUrl = System.Configuration.ConfigurationManager.AppSettings["TokenEndpointUrl"];
+            Microsoft.Owin.Hosting.WebApp.Start(tokenUrl, new RalraTec.App_Start.Startup().Configuration);
+            Console.WriteLine("Token endpoint: " + tokenUrl + "token");
+            new System.Threading.ManualResetEvent(false).WaitOne(); // serves until the process is killed
+            return 0;
         }
 
         static int RunTasks(string entConn, string[] args)
