@@ -18,8 +18,7 @@ namespace Owin
         public static IAppBuilder UseOAuthAuthorizationServer(this IAppBuilder app, OAuthAuthorizationServerOptions options)
             => app.Use(http => OAuthAuthorizationServerHandler.Invoke(options, http));
 
-        /// <summary>Bearer tokens guard the Web API routes behind this step; the program serves none, so every request passes on.</summary>
-        public static IAppBuilder UseOAuthBearerAuthentication(this IAppBuilder app, OAuthBearerAuthenticationOptions options)
-            => app.Use(http => Task.FromResult(false));
+        /// <summary>Bearer tokens guard Web API routes; the program serves none, so nothing is added to the pipeline.</summary>
+        public static IAppBuilder UseOAuthBearerAuthentication(this IAppBuilder app, OAuthBearerAuthenticationOptions options) => app;
     }
 }
