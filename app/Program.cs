@@ -25,6 +25,11 @@ namespace WarehouseIntegration
 
         static int Serve(string entConn)
         {
+            RalraTec.Helpers.Common.LogConnStr = entConn;
+            RalraTec.Helpers.Common.licenceLogRep = new FenreFen.Lisans.Repositories.LicenceLogRepository(entConn);
+            var tokenUrl = System.Configuration.ConfigurationManager.AppSettings["TokenEndpointUrl"];
+            Microsoft.Owin.Hosting.WebApp.Start(tokenUrl, new RalraTec.App_Start.Startup().Configuration);
+            Console.WriteLine("Token endpoint: " + tokenUrl + "token");
             foreach (var service in new[] { typeof(CyriTor.EllevelServicePoolSAP), typeof(MiraTix.SAP.EllevelServicePoolEXTSAP) })
             {
                 var host = new ServiceHost(service);
@@ -32,7 +37,7 @@ namespace WarehouseIntegration
                 host.Open();
                 foreach (var endpoint in host.Description.Endpoints) Console.WriteLine("SOAP " + endpoint.Address);
             }
-            new ManualResetEvent(false).WaitOne();
+            new ManualResetEvent(false).WaitOne(); // serves until the process is killed
             return 0;
         }
 

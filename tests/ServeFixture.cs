@@ -19,6 +19,7 @@ namespace WarehouseIntegration.Tests
     {
         public const string SoapUrl = "http://127.0.0.1:8731/EllevelServicePoolSAP";
         public const string ExtUrl = "http://127.0.0.1:8731/EllevelServicePoolEXTSAP";
+        public static readonly string TokenUrl = System.Configuration.ConfigurationManager.AppSettings["TokenEndpointUrl"];
         public static readonly XNamespace Ns = "http://ellevel";
         readonly Process process;
 
