@@ -27,6 +27,7 @@ namespace WarehouseIntegration
         {
             RalraTec.Helpers.Common.LogConnStr = entConn;
             RalraTec.Helpers.Common.licenceLogRep = new FenreFen.Lisans.Repositories.LicenceLogRepository(entConn);
+            RalraTec.Helpers.Common.licenceLogRep.getConnection(); // the provider logs its refusals while this connection is there
             var tokenUrl = System.Configuration.ConfigurationManager.AppSettings["TokenEndpointUrl"];
             Microsoft.Owin.Hosting.WebApp.Start(tokenUrl, new RalraTec.App_Start.Startup().Configuration);
             Console.WriteLine("Token endpoint: " + tokenUrl + "token");

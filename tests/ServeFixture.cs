@@ -25,14 +25,21 @@ namespace WarehouseIntegration.Tests
 
         public ServeFixture()
         {
+            if (Listening()) throw new Exception("port 8731 is taken by another program");
             process = Start("serve");
             for (int i = 0; i < 120; i++)
             {
-                try { new TcpClient("127.0.0.1", 8731).Close(); return; }
-                catch (SocketException) { Thread.Sleep(500); }
+                if (Listening()) return;
+                Thread.Sleep(500);
                 if (process.HasExited) break;
             }
             throw new Exception("serve did not start: " + process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd());
+        }
+
+        static bool Listening()
+        {
+            try { new TcpClient("127.0.0.1", 8731).Close(); return true; }
+            catch (SocketException) { return false; }
         }
 
         /// <summary>

@@ -66,9 +66,8 @@ namespace WarehouseIntegration.Tests
             Assert.Equal("Lisans bulunamadı", (string)body["error_description"]);
             Assert.Null(body["access_token"]);
 
-            var log = Assert.Single(new LicenceLogRepository(TestDatabase.Ent).GetAll(), l => l.sistem == "SISTEM_T");
-            Assert.Equal(("ELLEVEL", "LicenceCheck", "Lisans bulunamadı", true, "127.0.0.1"),
-                (log.username, log.process_name, log.message, log.isError, log.source_address));
+            var logs = new LicenceLogRepository(TestDatabase.Ent).GetAll().Where(l => l.sistem == "SISTEM_T").Select(l => (l.username, l.process_name, l.message, l.isError, l.source_address));
+            Assert.Equal(new (string, string, string, bool?, string)[] { ("ELLEVEL", "LicenceCheck", "Lisans bulunamadı", true, "127.0.0.1"), ("ELLEVEL", "token", "Lisans bulunamadı", true, "127.0.0.1") }, logs);
         }
     }
 }
