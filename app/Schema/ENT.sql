@@ -139,7 +139,7 @@ CREATE TABLE tbl_al_connection (
     conn_name nvarchar(100),
     conn_info nvarchar(max),
     conn_type tinyint,
-    crt_date datetime
+    crt_date datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_al_device (
@@ -147,7 +147,7 @@ CREATE TABLE tbl_al_device (
     licence_id bigint,
     device_id nvarchar(max),
     device_name nvarchar(100),
-    crt_date datetime,
+    crt_date datetime DEFAULT (getdate()),
     linkCount bigint,
     lastActionDate datetime
 );
@@ -166,7 +166,7 @@ CREATE TABLE tbl_al_device_request (
     device_name nvarchar(100),
     ip_address nvarchar(100),
     version nvarchar(100),
-    crt_date datetime
+    crt_date datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_al_licence (
@@ -174,7 +174,7 @@ CREATE TABLE tbl_al_licence (
     sistem nvarchar(100),
     username nvarchar(100),
     licence nvarchar(max),
-    crt_date datetime,
+    crt_date datetime DEFAULT (getdate()),
     crt_user int,
     upd_date datetime,
     upd_user int
@@ -199,7 +199,7 @@ CREATE TABLE tbl_al_licence_log (
     version nvarchar(100),
     source_address nvarchar(100),
     isError bit,
-    crt_date datetime,
+    crt_date datetime DEFAULT (getdate()),
     keydate int
 );
 
@@ -498,7 +498,7 @@ CREATE TABLE tbl_tv_project (
     [desc] nvarchar(100),
     p_settings nvarchar(max),
     settings nvarchar(max),
-    cr_date datetime,
+    cr_date datetime DEFAULT (getdate()),
     cr_user int
 );
 
@@ -509,7 +509,7 @@ CREATE TABLE tbl_tv_project_media (
     media_type int,
     media_link nvarchar(100),
     media_data varbinary(max),
-    cr_date datetime
+    cr_date datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_tv_slide (
@@ -523,7 +523,7 @@ CREATE TABLE tbl_tv_slide (
     duration int,
     slide_order int,
     settings nvarchar(max),
-    cr_date datetime,
+    cr_date datetime DEFAULT (getdate()),
     cr_user int,
     isActive bit,
     dataRetrievePeriodDk int,
@@ -538,14 +538,14 @@ CREATE TABLE tbl_tv_slide_datasource (
     data_type int,
     type int,
     data nvarchar(max),
-    cr_date datetime
+    cr_date datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_tv_slide_media (
     id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     slide_id int,
     media_id int,
-    cr_date datetime
+    cr_date datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_user (

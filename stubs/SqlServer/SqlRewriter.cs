@@ -52,7 +52,8 @@ namespace SqlServerStandIn
             s = Regex.Replace(s, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", I);
             s = Top(s);
 
-            return Regex.Replace(s, "\u0001(\\d+)\u0002", m => literals[int.Parse(m.Groups[1].Value)]);
+            // 'True'/'False' (a .NET bool formatted into the text) become 1/0, as SQL Server converts them for a bit column.
+            return Regex.Replace(s, "\u0001(\\d+)\u0002", m => Regex.Replace(literals[int.Parse(m.Groups[1].Value)], "^'(true|false)'$", b => b.Value.Length == 6 ? "1" : "0", I));
         }
 
         /// <summary>

@@ -85,12 +85,62 @@ namespace SqlServerStandIn
         }
 
         protected override DbParameter CreateDbParameter() => inner.CreateParameter();
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Ready().ExecuteReader(behavior);
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new StandInReader(Ready().ExecuteReader(behavior));
         public override int ExecuteNonQuery() => Ready().ExecuteNonQuery();
         public override object ExecuteScalar() => Ready().ExecuteScalar();
         public override void Prepare() { }
         public override void Cancel() => inner.Cancel();
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>
+    /// SQLite's reader, except that an integer column with no declared type (an expression: DATEDIFF, COUNT, a literal)
+    /// is read as Int32, the int that SQL Server gives such expressions; SQLite gives Int64.
+    /// </summary>
+    public sealed class StandInReader : DbDataReader
+    {
+        readonly DbDataReader r;
+        public StandInReader(DbDataReader reader) => r = reader;
+        bool IsInt(int i) => r.GetDataTypeName(i) == "" && r.GetFieldType(i) == typeof(long);
+        public override Type GetFieldType(int i) => IsInt(i) ? typeof(int) : r.GetFieldType(i);
+        public override object GetValue(int i) => !r.IsDBNull(i) && IsInt(i) ? checked((int)r.GetInt64(i)) : r.GetValue(i);
+        public override int GetValues(object[] values)
+        {
+            int n = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < n; i++) values[i] = GetValue(i);
+            return n;
+        }
+        public override object this[int i] => GetValue(i);
+        public override object this[string name] => GetValue(GetOrdinal(name));
+        public override int Depth => r.Depth;
+        public override int FieldCount => r.FieldCount;
+        public override bool HasRows => r.HasRows;
+        public override bool IsClosed => r.IsClosed;
+        public override int RecordsAffected => r.RecordsAffected;
+        public override bool GetBoolean(int i) => r.GetBoolean(i);
+        public override byte GetByte(int i) => r.GetByte(i);
+        public override long GetBytes(int i, long o, byte[] b, int bo, int n) => r.GetBytes(i, o, b, bo, n);
+        public override char GetChar(int i) => r.GetChar(i);
+        public override long GetChars(int i, long o, char[] b, int bo, int n) => r.GetChars(i, o, b, bo, n);
+        public override string GetDataTypeName(int i) => r.GetDataTypeName(i);
+        public override DateTime GetDateTime(int i) => r.GetDateTime(i);
+        public override decimal GetDecimal(int i) => r.GetDecimal(i);
+        public override double GetDouble(int i) => r.GetDouble(i);
+        public override System.Collections.IEnumerator GetEnumerator() => new DbEnumerator(this);
+        public override float GetFloat(int i) => r.GetFloat(i);
+        public override Guid GetGuid(int i) => r.GetGuid(i);
+        public override short GetInt16(int i) => r.GetInt16(i);
+        public override int GetInt32(int i) => r.GetInt32(i);
+        public override long GetInt64(int i) => r.GetInt64(i);
+        public override string GetName(int i) => r.GetName(i);
+        public override int GetOrdinal(string name) => r.GetOrdinal(name);
+        public override DataTable GetSchemaTable() => r.GetSchemaTable();
+        public override string GetString(int i) => r.GetString(i);
+        public override bool IsDBNull(int i) => r.IsDBNull(i);
+        public override bool NextResult() => r.NextResult();
+        public override bool Read() => r.Read();
+        public override void Close() => r.Close();
+        protected override void Dispose(bool disposing) { if (disposing) r.Dispose(); base.Dispose(disposing); }
     }
 
     // The WMS database's functions, and the catalog functions ViewDataRepository calls. The schema is always dbo.
