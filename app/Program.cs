@@ -1,5 +1,9 @@
 using System;
+using System.Threading.Tasks;
 using FenreFen.Helpers;
+using FenreFen.TaskManager;
+using FenreFen.TaskManager.Models;
+using FenreFen.TaskManager.Repositories;
 
 namespace WarehouseIntegration
 {
@@ -25,9 +29,20 @@ namespace WarehouseIntegration
             return 1;
         }
 
+        /// <summary>
+        /// `tasks <projectId>` runs the project's ITaskMaster classes; `tasks <projectId> async` its
+        /// ITaskMasterAsync classes, in parallel when the project's settings say paralel_run.
+        /// </summary>
         static int RunTasks(string entConn, string[] args)
         {
-            return 1;
+            long projectId = long.Parse(args[1]);
+            ConnectionStrings.LogConn = entConn;
+            ProjectSettings.settings = new TaskProjectRepository(entConn).getProjectSettings(projectId) ?? new TaskSettings();
+            if (args.Length > 2 && args[2] == "async")
+                Task.WaitAll(new TaskManagerBaseAsync(entConn, projectId).JobExecuteAsync(ProjectSettings.settings.paralel_run == true).Result);
+            else
+                new TaskManagerBase(entConn, projectId).JobExecute();
+            return 0;
         }
     }
 }

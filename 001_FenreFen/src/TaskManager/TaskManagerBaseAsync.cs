@@ -135,6 +135,7 @@ namespace FenreFen.TaskManager
                     taskConfig.connStr = dbConn.ConnectionString;
                     taskConfig.user_id = Project.service_user;
                     taskConfig.firm_id = Project.firm_id;
+                    taskConfig.Parameter = parameter;
                     taskConfig.errorLogPeriod = taskMaster.sch_logPeriod;
                     taskConfig.ignoreTexts = taskIgnoreTxtRep.getErrorIgnoreTexts(taskMaster.Id);
                     taskConfig.ignoreTextModels = taskIgnoreTxtRep.getErrorIgnoreTextModels(taskMaster.Id);
@@ -219,6 +220,7 @@ namespace FenreFen.TaskManager
                 taskConfig.connStr = dbConn.ConnectionString;
                 taskConfig.user_id = Project.service_user;
                 taskConfig.firm_id = Project.firm_id;
+                taskConfig.Parameter = parameter;
                 taskConfig.errorLogPeriod = taskMaster.sch_logPeriod;
                 taskConfig.ignoreTexts = taskIgnoreTxtRep.getErrorIgnoreTexts(taskMaster.Id);
                 taskConfig.ignoreTextModels = taskIgnoreTxtRep.getErrorIgnoreTextModels(taskMaster.Id);
