@@ -98,12 +98,12 @@ namespace Dapper.Contrib.Extensions
         static string InsertSql(Type t)
         {
             var cols = Writable(t).Concat(Columns(t).Where(Has<ExplicitKeyAttribute>)).Distinct().ToList();
-            return "insert into " + TableName(t) + " (" + string.Join(", ", cols.Select(c => c.Name)) + ") values ("
+            return "insert into " + TableName(t) + " (" + string.Join(", ", cols.Select(c => "[" + c.Name + "]")) + ") values ("
                 + string.Join(", ", cols.Select(c => "@" + c.Name)) + ");select SCOPE_IDENTITY() id";
         }
 
         static string UpdateSql(Type t) =>
-            "update " + TableName(t) + " set " + string.Join(", ", Writable(t).Where(p => !Has<ExplicitKeyAttribute>(p)).Select(c => c.Name + " = @" + c.Name))
+            "update " + TableName(t) + " set " + string.Join(", ", Writable(t).Where(p => !Has<ExplicitKeyAttribute>(p)).Select(c => "[" + c.Name + "] = @" + c.Name))
             + " where " + KeyWhere(t);
 
         static string DeleteSql(Type t) => "delete from " + TableName(t) + " where " + KeyWhere(t);
