@@ -85,12 +85,64 @@ namespace SqlServerStandIn
         }
 
         protected override DbParameter CreateDbParameter() => inner.CreateParameter();
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Ready().ExecuteReader(behavior);
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new StandInReader(Ready().ExecuteReader(behavior));
         public override int ExecuteNonQuery() => Ready().ExecuteNonQuery();
         public override object ExecuteScalar() => Ready().ExecuteScalar();
         public override void Prepare() { }
         public override void Cancel() => inner.Cancel();
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>
+    /// SQLite's reader as SqlClient's reads: a time column (tbl_task_master.sch_attime, kept as 'HH:mm:ss', which
+    /// Mono.Data.Sqlite reads as a DateTime of today) is a TimeSpan, and the schema names no base table (SqlClient
+    /// names one only for CommandBehavior.KeyInfo), so DataTable.Load leaves the table unnamed.
+    /// </summary>
+    sealed class StandInReader : DbDataReader
+    {
+        readonly DbDataReader r;
+        public StandInReader(DbDataReader reader) { r = reader; }
+        bool IsTime(int i) => string.Equals(r.GetDataTypeName(i), "time", StringComparison.OrdinalIgnoreCase);
+
+        public override object GetValue(int i) => IsTime(i) && !r.IsDBNull(i) ? r.GetDateTime(i).TimeOfDay : r.GetValue(i);
+        public override Type GetFieldType(int i) => IsTime(i) ? typeof(TimeSpan) : r.GetFieldType(i);
+        public override int GetValues(object[] values) { var n = Math.Min(values.Length, FieldCount); for (var i = 0; i < n; i++) values[i] = GetValue(i); return n; }
+        public override object this[int i] => GetValue(i);
+        public override object this[string name] => GetValue(GetOrdinal(name));
+        public override DataTable GetSchemaTable()
+        {
+            var schema = r.GetSchemaTable();
+            foreach (DataRow row in schema.Rows) row["BaseTableName"] = DBNull.Value;
+            return schema;
+        }
+
+        public override int Depth => r.Depth;
+        public override int FieldCount => r.FieldCount;
+        public override bool HasRows => r.HasRows;
+        public override bool IsClosed => r.IsClosed;
+        public override int RecordsAffected => r.RecordsAffected;
+        public override void Close() => r.Close();
+        public override bool NextResult() => r.NextResult();
+        public override bool Read() => r.Read();
+        public override bool IsDBNull(int i) => r.IsDBNull(i);
+        public override string GetName(int i) => r.GetName(i);
+        public override int GetOrdinal(string name) => r.GetOrdinal(name);
+        public override string GetDataTypeName(int i) => r.GetDataTypeName(i);
+        public override bool GetBoolean(int i) => r.GetBoolean(i);
+        public override byte GetByte(int i) => r.GetByte(i);
+        public override long GetBytes(int i, long offset, byte[] buffer, int at, int length) => r.GetBytes(i, offset, buffer, at, length);
+        public override char GetChar(int i) => r.GetChar(i);
+        public override long GetChars(int i, long offset, char[] buffer, int at, int length) => r.GetChars(i, offset, buffer, at, length);
+        public override DateTime GetDateTime(int i) => r.GetDateTime(i);
+        public override decimal GetDecimal(int i) => r.GetDecimal(i);
+        public override double GetDouble(int i) => r.GetDouble(i);
+        public override float GetFloat(int i) => r.GetFloat(i);
+        public override Guid GetGuid(int i) => r.GetGuid(i);
+        public override short GetInt16(int i) => r.GetInt16(i);
+        public override int GetInt32(int i) => r.GetInt32(i);
+        public override long GetInt64(int i) => r.GetInt64(i);
+        public override string GetString(int i) => r.GetString(i);
+        public override System.Collections.IEnumerator GetEnumerator() => new DbEnumerator(this, true);
     }
 
     // The WMS database's functions, and the catalog functions ViewDataRepository calls. The schema is always dbo.
