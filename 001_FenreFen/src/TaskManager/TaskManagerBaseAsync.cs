@@ -215,9 +215,8 @@ namespace FenreFen.TaskManager
                 TaskConfigModel taskConfig = taskConfigRep.Find(new TaskConfigModel { task_id = taskMaster.Id }).FirstOrDefault();
                 taskConfig = taskConfigRep.DecodeTaskConfig(taskConfig);
 
-                // Unlike the sequential path, the connection string is not decrypted here, so
-                // tasks get whatever form is stored on dbConn.
-                taskConfig.connStr = dbConn.ConnectionString;
+                // Decrypted into the config only: dbConn is shared by the parallel bodies.
+                taskConfig.connStr = crypt.checkIsEncrypted(dbConn.ConnectionString) ? crypt.DecryptString(dbConn.ConnectionString) : dbConn.ConnectionString;
                 taskConfig.user_id = Project.service_user;
                 taskConfig.firm_id = Project.firm_id;
                 taskConfig.Parameter = parameter;
