@@ -94,16 +94,20 @@ namespace SqlServerStandIn
     }
 
     /// <summary>
-    /// SQLite's reader, except that an integer column with no declared type (an expression: DATEDIFF, COUNT, a literal)
-    /// is read as Int32, the int that SQL Server gives such expressions; SQLite gives Int64.
+    /// SQLite's reader as SqlClient's reads: an integer column with no declared type (an expression: DATEDIFF, COUNT,
+    /// a literal) is Int32, the int SQL Server gives such expressions (SQLite gives Int64); a time column
+    /// (tbl_task_master.sch_attime, kept as 'HH:mm:ss', which Mono.Data.Sqlite reads as a DateTime of today) is a
+    /// TimeSpan; and the schema names no base table (SqlClient names one only for CommandBehavior.KeyInfo), so
+    /// DataTable.Load leaves the table unnamed.
     /// </summary>
     public sealed class StandInReader : DbDataReader
     {
         readonly DbDataReader r;
         public StandInReader(DbDataReader reader) => r = reader;
         bool IsInt(int i) => r.GetDataTypeName(i) == "" && r.GetFieldType(i) == typeof(long);
-        public override Type GetFieldType(int i) => IsInt(i) ? typeof(int) : r.GetFieldType(i);
-        public override object GetValue(int i) => !r.IsDBNull(i) && IsInt(i) ? checked((int)r.GetInt64(i)) : r.GetValue(i);
+        bool IsTime(int i) => string.Equals(r.GetDataTypeName(i), "time", StringComparison.OrdinalIgnoreCase);
+        public override Type GetFieldType(int i) => IsInt(i) ? typeof(int) : IsTime(i) ? typeof(TimeSpan) : r.GetFieldType(i);
+        public override object GetValue(int i) => r.IsDBNull(i) ? r.GetValue(i) : IsInt(i) ? checked((int)r.GetInt64(i)) : IsTime(i) ? r.GetDateTime(i).TimeOfDay : r.GetValue(i);
         public override int GetValues(object[] values)
         {
             int n = Math.Min(values.Length, FieldCount);
@@ -112,6 +116,12 @@ namespace SqlServerStandIn
         }
         public override object this[int i] => GetValue(i);
         public override object this[string name] => GetValue(GetOrdinal(name));
+        public override DataTable GetSchemaTable()
+        {
+            var schema = r.GetSchemaTable();
+            foreach (DataRow row in schema.Rows) row["BaseTableName"] = DBNull.Value;
+            return schema;
+        }
         public override int Depth => r.Depth;
         public override int FieldCount => r.FieldCount;
         public override bool HasRows => r.HasRows;
@@ -134,7 +144,6 @@ namespace SqlServerStandIn
         public override long GetInt64(int i) => r.GetInt64(i);
         public override string GetName(int i) => r.GetName(i);
         public override int GetOrdinal(string name) => r.GetOrdinal(name);
-        public override DataTable GetSchemaTable() => r.GetSchemaTable();
         public override string GetString(int i) => r.GetString(i);
         public override bool IsDBNull(int i) => r.IsDBNull(i);
         public override bool NextResult() => r.NextResult();
