@@ -1,4 +1,5 @@
 using FenreFen.Interfaces;
+using FenreFen.WMRepositories;
 using System.Collections.Generic;
 using WMSServiceCore.Helpers;
 using WMSServiceCore.Models;
@@ -28,7 +29,13 @@ namespace MiraTix.ServiceObjects
             Run(req, Methods.FirmMaster_Service, "addFirmMaster", res, () =>
             {
                 var rep = new FirmMasterRepository(user.connStr);
-                res.processResult = Save(req.FirmMasterList, x => x.ENT002?.S02SKOD, x => x.ENT002?.S02MUSK, x => x.ENT002, x => new IModelBase[] { x.ENT002_PROP }, (x, r) => rep.Add(x));
+                var propRep = new ENT002_PROPRepository(user.connStr);
+                res.processResult = Save(req.FirmMasterList, x => x.ENT002?.S02SKOD, x => x.ENT002?.S02MUSK, x => x.ENT002, x => new IModelBase[] { x.ENT002_PROP }, (x, r) =>
+                {
+                    long id = rep.Add(x);
+                    if (x.ENT002_PROP != null) propRep.Add(x.ENT002_PROP);
+                    return id;
+                });
             });
             return res;
         }
