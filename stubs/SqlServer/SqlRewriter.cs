@@ -2,6 +2,7 @@
 // SQLite's. String literals are set aside first, so nothing inside them is rewritten.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -26,7 +27,8 @@ namespace SqlServerStandIn
             ("sys.objects", "(SELECT name, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type, 1 AS schema_id FROM sqlite_master WHERE type IN ('table','view'))"),
         };
 
-        public static string Rewrite(string sql)
+        /// <param name="columns">The column names of a table of the database (for the ON conditions of joins).</param>
+        public static string Rewrite(string sql, Func<string, string[]> columns = null)
         {
             if (string.IsNullOrEmpty(sql)) return sql;
             var literals = new List<string>();
@@ -34,6 +36,7 @@ namespace SqlServerStandIn
 
             s = Regex.Replace(s, @"\bwith\s*\(\s*nolock\s*\)", "", I);
             s = Regex.Replace(s, @"(\[dbo\]|\bdbo)\.", "", I);
+            if (columns != null) s = OnColumns(s, columns);
             s = Regex.Replace(s, @"(?<=^\s*)delete\s+(?!from\b)", "delete from ", I);
             s = Regex.Replace(s, @"(\w+)\s+bigint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+NOT\s+NULL\s+PRIMARY\s+KEY", "$1 INTEGER PRIMARY KEY AUTOINCREMENT", I);
             s = Regex.Replace(s, @"\(\s*max\s*\)", "(-1)", I); // nvarchar(max): length -1, as INFORMATION_SCHEMA reports it
@@ -53,6 +56,32 @@ namespace SqlServerStandIn
             s = Top(s);
 
             return Regex.Replace(s, "\u0001(\\d+)\u0002", m => literals[int.Parse(m.Groups[1].Value)]);
+        }
+
+        /// <summary>
+        /// SQL Server looks up a bare column name of a join's ON condition among the tables joined so far, SQLite among
+        /// all tables of the query: such a name is qualified with the one table joined so far that has it.
+        /// </summary>
+        static string OnColumns(string s, Func<string, string[]> columns)
+        {
+            var tables = new List<(string Name, string Table)>();
+            var known = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+            return Regex.Replace(s, @"\b(from|join)\s+(\w+)(?:\s+(?:as\s+)?(?!(?:on|inner|left|right|full|cross|join|outer|where|group|order|union)\b)(\w+))?"
+                + @"|\bon\b(.*?)(?=\b(?:inner|left|right|full|cross|join|where|group|order|union)\b|[);]|$)", m =>
+            {
+                if (!m.Groups[4].Success)
+                {
+                    if (m.Groups[1].Value.ToLowerInvariant() == "from") tables.Clear();
+                    tables.Add((m.Groups[3].Success ? m.Groups[3].Value : m.Groups[2].Value, m.Groups[2].Value));
+                    return m.Value;
+                }
+                return Regex.Replace(m.Value, @"(?<![\w.\u0001])(?!on\b)[A-Za-z_]\w*(?![\w.(])", c =>
+                {
+                    var owners = tables.Where(t => (known.TryGetValue(t.Table, out var k) ? k : known[t.Table] = columns(t.Table))
+                        .Contains(c.Value, StringComparer.OrdinalIgnoreCase)).ToList();
+                    return owners.Count == 1 ? owners[0].Name + "." + c.Value : c.Value;
+                }, I);
+            }, I | RegexOptions.Singleline);
         }
 
         /// <summary>

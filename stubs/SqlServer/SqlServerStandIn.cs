@@ -80,8 +80,17 @@ namespace SqlServerStandIn
         SqliteCommand Ready()
         {
             inner.Connection = ((StandInConnection)DbConnection).Inner;
-            inner.CommandText = SqlRewriter.Rewrite(CommandText);
+            inner.CommandText = SqlRewriter.Rewrite(CommandText, Columns);
             return inner;
+        }
+
+        string[] Columns(string table)
+        {
+            using (var c = new SqliteCommand("SELECT group_concat(name, ' ') FROM pragma_table_info(@t)", inner.Connection, inner.Transaction))
+            {
+                c.Parameters.AddWithValue("@t", table);
+                return ((c.ExecuteScalar() as string) ?? "").Split(' ');
+            }
         }
 
         protected override DbParameter CreateDbParameter() => inner.CreateParameter();
