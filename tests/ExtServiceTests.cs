@@ -20,9 +20,7 @@ namespace WarehouseIntegration.Tests
 
         static ExtServiceTests()
         {
-            var users = new ServiceUserRepository(TestDatabase.Ent);
-            long id = users.Add(new ServiceUserModel { username = "extuser", password = users.getMD5Encrypt("ext-pw"), isServisUser = true, statu = true, logInfoDoc = true });
-            new LogConnectionRepository_In(TestDatabase.Ent).Add(new LogConnectionModel_In { UserId = id, ConnectionString = new Crypto().EncryptString(TestDatabase.Wms), status = true });
+            ServeFixture.AddServiceUser("extuser", "ext-pw", true);
         }
 
         static XElement Call(string operation, string body)

@@ -7,6 +7,11 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
+using FenreFen.Helpers;
+using FenreFen.LogModels;
+using FenreFen.LogRepositoriesIN;
+using FenreFen.WebUI.Models;
+using FenreFen.WebUI.Repositories;
 using Xunit;
 
 namespace WarehouseIntegration.Tests
@@ -56,6 +61,17 @@ namespace WarehouseIntegration.Tests
             };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
             return Process.Start(info);
+        }
+
+        /// <summary>
+        /// Stores a service user whose WMS database is the test one, and returns its id.
+        /// </summary>
+        public static long AddServiceUser(string username, string password, bool logInfoDoc = false)
+        {
+            var users = new ServiceUserRepository(TestDatabase.Ent);
+            long id = users.Add(new ServiceUserModel { username = username, password = users.getMD5Encrypt(password), isServisUser = true, statu = true, logInfoDoc = logInfoDoc });
+            new LogConnectionRepository_In(TestDatabase.Ent).Add(new LogConnectionModel_In { UserId = id, ConnectionString = new Crypto().EncryptString(TestDatabase.Wms), status = true });
+            return id;
         }
 
         /// <summary>

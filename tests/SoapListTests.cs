@@ -22,9 +22,7 @@ namespace WarehouseIntegration.Tests
 
         static SoapListTests()
         {
-            var users = new ServiceUserRepository(TestDatabase.Ent);
-            var id = users.Add(new ServiceUserModel { username = "listuser", password = users.getMD5Encrypt("l1st"), isServisUser = true, statu = true });
-            new LogConnectionRepository_In(TestDatabase.Ent).Add(new LogConnectionModel_In { UserId = id, ConnectionString = new Crypto().EncryptString(TestDatabase.Wms), status = true });
+            ServeFixture.AddServiceUser("listuser", "l1st");
         }
 
         /// <summary>Stores rows (an anonymous object's members are its columns) in a table of the WMS database.</summary>

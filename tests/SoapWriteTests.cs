@@ -18,13 +18,7 @@ namespace WarehouseIntegration.Tests
     {
         const string User = "soapwriter", Password = "w-secret";
         static readonly XNamespace Ns = ServeFixture.Ns;
-        static readonly Lazy<long> UserId = new Lazy<long>(() =>
-        {
-            var users = new ServiceUserRepository(TestDatabase.Ent);
-            long id = users.Add(new ServiceUserModel { username = User, password = users.getMD5Encrypt(Password), isServisUser = true, statu = true, logInfoDoc = true });
-            new LogConnectionRepository_In(TestDatabase.Ent).Add(new LogConnectionModel_In { UserId = id, ConnectionString = new Crypto().EncryptString(TestDatabase.Wms), status = true });
-            return id;
-        });
+        static readonly Lazy<long> UserId = new Lazy<long>(() => ServeFixture.AddServiceUser(User, Password, true));
 
         static XElement Call(string op, string body, string password = Password)
         {
