@@ -137,10 +137,7 @@ namespace WarehouseIntegration.Tests
 
         static void Run(long project, string option = "")
         {
-            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WarehouseIntegration.exe");
-            var start = new ProcessStartInfo("mono", $"\"{exe}\" tasks {project} {option}") { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = TestDatabase.Folder };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (var p = Process.Start(start))
+            using (var p = ServeFixture.Start("tasks", project.ToString(), option))
             {
                 var output = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
