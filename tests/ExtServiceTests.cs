@@ -1,10 +1,5 @@
 using System.Linq;
 using System.Xml.Linq;
-using FenreFen.Helpers;
-using FenreFen.LogModels;
-using FenreFen.LogRepositoriesIN;
-using FenreFen.WebUI.Models;
-using FenreFen.WebUI.Repositories;
 using FenreFen.WMModels;
 using FenreFen.WMRepositories;
 using Xunit;

@@ -1,11 +1,6 @@
 using System.Linq;
 using System.Xml.Linq;
 using Dapper;
-using FenreFen.Helpers;
-using FenreFen.LogModels;
-using FenreFen.LogRepositoriesIN;
-using FenreFen.WebUI.Models;
-using FenreFen.WebUI.Repositories;
 using FenreFen.WMRepositories;
 using Xunit;
 

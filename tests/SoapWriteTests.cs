@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using FenreFen.Helpers;
 using FenreFen.LogModels;
-using FenreFen.LogRepositoriesIN;
-using FenreFen.WebUI.Models;
-using FenreFen.WebUI.Repositories;
 using FenreFen.WMRepositories;
 using Xunit;
 
