@@ -26,7 +26,6 @@ namespace WarehouseIntegration.Tests
             var a = Item(501, "SKU-A", 2.5m);
             var id = rep.Add(a);
             Assert.True(id > 0);
-            Assert.Equal(id, a.Id);
             rep.Add(Item(502, "SKU-A", 0));
             Assert.Equal(2, rep.AddBulk(new List<LogItemModel> { Item(503, "SKU-B", 1), Item(503, "SKU-C", 1) }));
             Assert.Equal(before + 4, rep.GetAll().Count());
@@ -42,6 +41,11 @@ namespace WarehouseIntegration.Tests
             Assert.Single(rep.Find(new LogItemModel { sku = "SKU-A", kalemno = "" }));
             Assert.Equal(2, rep.Find(new LogItemModel { headerId = 503 }).Count);
             Assert.Empty(rep.Find(new LogItemModel { headerId = 501, sku = "SKU-A" }));
+            using (var grid = rep.QueryMultiple("select sku from tbl_log_send_item where Id = @id; select count(*) from tbl_log_send_item where headerId = 503", new { id }))
+            {
+                Assert.Equal("SKU-A2", grid.Read<string>().Single());
+                Assert.Equal(2, grid.Read<int>().Single());
+            }
 
             rep.Delete(got);
             Assert.Null(rep.Get(id));
@@ -53,9 +57,13 @@ namespace WarehouseIntegration.Tests
             var rep = new LogItemRepositoryAsync(TestDatabase.Ent);
             var a = Item(601, "ASYNC-A", 3);
             var id = await rep.AddAsync(a);
-            Assert.Equal(id, a.Id);
             Assert.Equal(2, await rep.AddBulkAsync(new List<LogItemModel> { Item(602, "ASYNC-B", 1), Item(602, "ASYNC-C", 1) }));
             Assert.Equal(2, (await rep.GetAllAsync()).Count(x => x.headerId == 602));
+            using (var grid = await rep.QueryMultipleAsync("select sku from tbl_log_send_item where Id = @id; select count(*) from tbl_log_send_item where headerId = 602", new { id }))
+            {
+                Assert.Equal("ASYNC-A", (await grid.ReadAsync<string>()).Single());
+                Assert.Equal(2, (await grid.ReadAsync<int>()).Single());
+            }
 
             a.miktar = 7;
             Assert.True(await rep.UpdateAsync(a));

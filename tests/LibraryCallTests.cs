@@ -146,13 +146,19 @@ namespace WarehouseIntegration.Tests
             var generic = new GENERICRepository(TestDatabase.Ent);
             new LogManager(TestDatabase.Ent).addLogSimple(Enums.EllevelSystems.Ellevel_INTEGRATION, "L6", "sendOrder", "sent", false, Enums.LogType.Info,
                 new E1VPDLH { VBELN_VL = "L6-80001" }, "L6-B1", "l6user", true);
-            var sent = generic.QueryGeneric<dynamic>(@"select m.username, h.belgeno, r.message, r.logType, d.document from tbl_log_send_master m
+            var sent = generic.QueryGeneric<dynamic>(@"select m.Id, m.username, h.belgeno, r.message, r.logType, d.document from tbl_log_send_master m
                 join tbl_log_send_header h on h.masterId = m.Id join tbl_log_send_response r on r.logmasterId = m.Id
                 join tbl_log_send_document o on o.masterId = m.Id join tbl_log_send_docdata d on d.Id = o.docId where m.program = 'L6'").Single();
             Assert.Equal("l6user", (string)sent.username);
             Assert.Equal("L6-B1", (string)sent.belgeno);
             Assert.Equal("Info", (string)sent.logType);
             Assert.Contains("<VBELN_VL>L6-80001</VBELN_VL>", (string)sent.document);
+            Assert.False(new LogManager(TestDatabase.Ent).GetHeaderLastLogTime("sendOrder", "L6-B1", 60));
+            string Status(string table, long id) => generic.QueryGeneric<string>("select send_status from " + table + " where Id = @id", new { id }).Single();
+            new LogManager(TestDatabase.Ent).updateLogMaster((long)sent.Id, "success");
+            Assert.Equal("success", Status("tbl_log_send_master", (long)sent.Id));
+            await new LogManagerAsync(TestDatabase.Ent).updateLogMaster((long)sent.Id, "resent");
+            Assert.Equal("resent", Status("tbl_log_send_master", (long)sent.Id));
 
             var userId = new ServiceUserRepository(TestDatabase.Ent).Add(new ServiceUserModel { username = "l6user", statu = true });
             var received = new LogManager_In(TestDatabase.Ent);
@@ -169,6 +175,10 @@ namespace WarehouseIntegration.Tests
             var master = received.addLogMaster(new LogMasterModel_In { sistem = "Ellevel_INTEGRATION", program = "L6", operasyon = "lastCall", user_id = userId,
                 keydate = Today, credate = DateTime.Now.AddMinutes(-5) });
             received.addLogResponse(new LogResponseModel_In { logmasterId = master, message = "ok", keydate = Today });
+            received.updateLogMaster(master, "success");
+            Assert.Equal("success", Status("tbl_log_receive_master", master));
+            await new LogManager_InAsync(TestDatabase.Ent).updateLogMaster(master, "answered");
+            Assert.Equal("answered", Status("tbl_log_receive_master", master));
             Assert.Equal(5, received.getLogLastCallDiffMinute(Enums.EllevelSystems.Ellevel_INTEGRATION, "L6", "lastCall", "l6user"));
             Assert.Equal(5, await new LogManager_InAsync(TestDatabase.Ent).getLogLastCallDiffMinuteAsync(Enums.EllevelSystems.Ellevel_INTEGRATION, "L6", "lastCall", "l6user"));
         }
@@ -182,6 +192,11 @@ namespace WarehouseIntegration.Tests
             Assert.Equal(new[] { "L8-A", "L8-B" }, items.Select(i => i.sku));
             Assert.Equal(new[] { 2.5m, 4m }, items.Select(i => i.miktar));
             Assert.Null(Mapper.DataTableToList<LogItemModel>(new GENERICRepository(TestDatabase.Ent).QueryDT("select * from tbl_log_send_item where headerId = -1")));
+            var userId = new SysUserRepository(TestDatabase.Ent).Add(new SysUserModel { username = "l8web" });
+            var user = Mapper.DataTableToList<SysUserModel>(new GENERICRepository(TestDatabase.Ent).QueryDT("select * from sys_user where username = 'l8web'")).Single();
+            Assert.Equal(userId, user.Id);
+            Sql(TestDatabase.Ent, "insert into tbl_task_master (task_name, sch_attime) values ('L8', '01:02:03')", null);
+            Assert.Equal(new TimeSpan(1, 2, 3), new GENERICRepository(TestDatabase.Ent).QueryDT("select sch_attime from tbl_task_master where task_name = 'L8'").Rows[0][0]);
 
             var xml = Mapper.SerializeObjectWithMS(new E1VPDLH { VBELN_VL = "L8-80001", TANUM = "3" });
             Assert.StartsWith("<E1VPDLH", xml);
@@ -267,6 +282,7 @@ namespace WarehouseIntegration.Tests
             Assert.Equal("L11 Firma", (string)listed.firm_name);
             Assert.Equal("l11svc", (string)listed.user_name);
             Assert.Equal("l11web", (string)listed.creuser);
+            Assert.NotNull(listed.credate);
 
             var configs = new TaskConfigRepository(TestDatabase.Ent);
             var config = configs.EncodeTaskConfig(new TaskConfigModel { conf_name = "L11", sql_list = "select 1", sql_master = "select 2" });

@@ -52,7 +52,7 @@ namespace WarehouseIntegration.Tests
             Rows("ENT007", new { S07SIRK = "C18", S07TESL = "T1", S07KALN = "10" }, new { S07SIRK = "C18", S07TESL = "T3", S07KALN = "10" });
             Rows("ENT009", new { S09SKOD = "C18", S09DEPO = "D1", S09TESL = "T1", S09SIRA = 1 });
             Rows("ENT015", new { S15SKOD = "C18", S15SIPN = "T1", S15KALN = "10", S15SKU = "SKU1" });
-            Rows("ENT0071", new { S71SIRKET = "C18", S71TESL = "T1", S71SIPN = "T1", S71KALN = "10" });
+            Rows("ENT0071", new { S71SIRKET = "C18", S71TESL = "T1", S71SIPN = "SO-1", S71KALN = "10" });
             Rows("CELL", new { YID = 1801, YKORID = "A", YYON = "R", YKAT = 2, YGOZ = 3, YLABEL = "" });
             Rows("SIPMASTER_DGT", new { SVSKOD = "C18", SVSIPN = "T1", SV_DGCELLID = 1801 });
 

@@ -12,25 +12,25 @@ CREATE TABLE ConnectionSet (
 );
 
 CREATE TABLE sys_branch (
-    Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     company_id int,
     tanim nvarchar(100),
     loginkod nvarchar(100)
 );
 
 CREATE TABLE sys_company (
-    Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     tanim nvarchar(100),
-    credate datetime
+    credate datetime DEFAULT (getdate())
 );
 
 CREATE TABLE sys_firm (
-    Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     company_id int,
     tanim nvarchar(100),
     loginkod nvarchar(100),
     tms_id int,
-    credate datetime,
+    credate datetime DEFAULT (getdate()),
     company_name nvarchar(100)
 );
 
@@ -52,7 +52,7 @@ CREATE TABLE sys_mail (
     [To] nvarchar(max),
     Cc nvarchar(max),
     Status int,
-    CreatedAt datetime,
+    CreatedAt datetime DEFAULT (getdate()),
     SendAt datetime,
     HtmlTableData nvarchar(max)
 );
@@ -62,11 +62,11 @@ CREATE TABLE sys_mail_body (
     Mail_Id bigint,
     Message_body nvarchar(max),
     Status int,
-    CreatedAt datetime
+    CreatedAt datetime DEFAULT (getdate())
 );
 
 CREATE TABLE sys_menu (
-    Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     folder int,
     subfolder int,
     menuitem int,
@@ -88,7 +88,7 @@ CREATE TABLE sys_Parameter (
     hareket_kod nvarchar(100),
     parametre_deger int,
     aciklama nvarchar(100),
-    credate datetime,
+    credate datetime DEFAULT (getdate()),
     upddate datetime
 );
 
@@ -105,7 +105,7 @@ CREATE TABLE sys_sender_mail (
 );
 
 CREATE TABLE sys_user (
-    Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     company_id int,
     branch_id int,
     firm_id int,
@@ -117,7 +117,7 @@ CREATE TABLE sys_user (
     branch nvarchar(100),
     firm nvarchar(100),
     tms_id bigint,
-    CreatedAt datetime,
+    CreatedAt datetime DEFAULT (getdate()),
     CreatedBy bigint,
     UpdatedAt datetime,
     UpdatedBy bigint,
@@ -230,7 +230,7 @@ CREATE TABLE tbl_hh_request_log (
     isError bit,
     message nvarchar(max),
     keydate int,
-    credate datetime
+    credate datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_kargo_status_log (
@@ -366,7 +366,7 @@ CREATE TABLE tbl_log_send_header (
     send_status nvarchar(100),
     send_date datetime,
     keydate int,
-    credate datetime
+    credate datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_log_send_item (
@@ -421,7 +421,7 @@ CREATE TABLE tbl_task_config (
     sql_success nvarchar(max),
     sql_prop1 nvarchar(max),
     sql_prop2 nvarchar(max),
-    credate datetime,
+    credate datetime DEFAULT (getdate()),
     connStr nvarchar(max),
     user_id bigint,
     firm_id bigint,
@@ -436,7 +436,7 @@ CREATE TABLE tbl_task_ignoretxt (
     task_id bigint,
     ignore_txt nvarchar(max),
     ignore_stat int,
-    credate datetime
+    credate datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_task_master (
@@ -455,7 +455,7 @@ CREATE TABLE tbl_task_master (
     project_id bigint,
     calisma_sira int,
     settings nvarchar(max),
-    credate datetime,
+    credate datetime DEFAULT (getdate()),
     saveInfoDoc bit
 );
 
@@ -467,7 +467,7 @@ CREATE TABLE tbl_task_project (
     isActive bit,
     settings nvarchar(max),
     creuser bigint,
-    credate datetime
+    credate datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_task_project_runner (
@@ -478,7 +478,7 @@ CREATE TABLE tbl_task_project_runner (
     isActive bit,
     last_run datetime,
     last_run_result nvarchar(max),
-    credate datetime,
+    credate datetime DEFAULT (getdate()),
     project_name nvarchar(100)
 );
 
@@ -487,7 +487,7 @@ CREATE TABLE tbl_task_type (
     task_type nvarchar(100),
     aciklama nvarchar(100),
     mail_task bit,
-    credate datetime
+    credate datetime DEFAULT (getdate())
 );
 
 CREATE TABLE tbl_tv_project (
@@ -503,7 +503,7 @@ CREATE TABLE tbl_tv_project (
 );
 
 CREATE TABLE tbl_tv_project_media (
-    id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     project_id int,
     tanim nvarchar(100),
     media_type int,
@@ -542,7 +542,7 @@ CREATE TABLE tbl_tv_slide_datasource (
 );
 
 CREATE TABLE tbl_tv_slide_media (
-    id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     slide_id int,
     media_id int,
     cr_date datetime DEFAULT (getdate())
@@ -558,7 +558,7 @@ CREATE TABLE tbl_user (
     logUserExit bit,
     logInfoDoc bit,
     firm_id bigint,
-    credate datetime,
+    credate datetime DEFAULT (getdate()),
     statu bit,
     connStr nvarchar(max),
     token nvarchar(max)
@@ -572,7 +572,7 @@ CREATE TABLE tbl_userExit (
     prop_table nvarchar(100),
     sql_text nvarchar(max),
     isActive bit,
-    credate datetime,
+    credate datetime DEFAULT (getdate()),
     declare_text nvarchar(max),
     select_text nvarchar(max)
 );

@@ -175,7 +175,7 @@ CREATE TABLE tbl_ent_load_cargo_label (
     load_code nvarchar(100),
     cargo_label nvarchar(max),
     file_type nvarchar(100),
-    cr_date datetime,
+    cr_date datetime DEFAULT (getdate()),
     cr_userid bigint
 );
 

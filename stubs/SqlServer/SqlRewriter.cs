@@ -38,6 +38,10 @@ namespace SqlServerStandIn
             s = Regex.Replace(s, @"(\[dbo\]|\bdbo)\.", "", I);
             if (columns != null) s = OnColumns(s, columns);
             s = Regex.Replace(s, @"(?<=^\s*)delete\s+(?!from\b)", "delete from ", I); // DELETE table WHERE ...
+            // An identity of another type keeps it (SQLite numbers only an INTEGER key, read as Int64): a trigger numbers it.
+            s = Regex.Replace(s, @"CREATE\s+TABLE\s+(\w+)\s*\(([^;]*?)\b(\w+)\s+((?!bigint\b)\w+(?:\([\d,\s]*\))?)\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+NOT\s+NULL"
+                + @"\s+PRIMARY\s+KEY([^;]*;)", "CREATE TABLE $1 ($2$3 $4 PRIMARY KEY$5 CREATE TRIGGER ${1}_identity AFTER INSERT ON $1 WHEN new.$3 IS NULL"
+                + " BEGIN UPDATE $1 SET $3 = new.rowid WHERE rowid = new.rowid; END;", I);
             s = Regex.Replace(s, @"(\w+)\s+bigint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+NOT\s+NULL\s+PRIMARY\s+KEY", "$1 INTEGER PRIMARY KEY AUTOINCREMENT", I);
             s = Regex.Replace(s, @"\(\s*max\s*\)", "(-1)", I); // nvarchar(max): length -1, as INFORMATION_SCHEMA reports it
             s = Regex.Replace(s, @"\+(?=\s*\u0001)|(?<=\u0002\s*)\+", "||");

@@ -106,8 +106,8 @@ namespace SqlServerStandIn
     /// SQLite's reader as SqlClient's reads: an integer column with no declared type (an expression: DATEDIFF, COUNT,
     /// a literal) is Int32, the int SQL Server gives such expressions (SQLite gives Int64); a time column
     /// (tbl_task_master.sch_attime, kept as 'HH:mm:ss', which Mono.Data.Sqlite reads as a DateTime of today) is a
-    /// TimeSpan; and the schema names no base table (SqlClient names one only for CommandBehavior.KeyInfo), so
-    /// DataTable.Load leaves the table unnamed.
+    /// TimeSpan, in the schema too, which gives DataTable.Load its column types; and the schema names no base table
+    /// (SqlClient names one only for CommandBehavior.KeyInfo), so DataTable.Load leaves the table unnamed.
     /// </summary>
     public sealed class StandInReader : DbDataReader
     {
@@ -128,7 +128,11 @@ namespace SqlServerStandIn
         public override DataTable GetSchemaTable()
         {
             var schema = r.GetSchemaTable();
-            foreach (DataRow row in schema.Rows) row["BaseTableName"] = DBNull.Value;
+            foreach (DataRow row in schema.Rows)
+            {
+                row["BaseTableName"] = DBNull.Value;
+                row["DataType"] = GetFieldType((int)row["ColumnOrdinal"]);
+            }
             return schema;
         }
         public override int Depth => r.Depth;

@@ -11,7 +11,8 @@ using System.Linq;
 namespace FenreFen.BaseRepositories
 {
     /// <summary>
-    /// Every method opens and disposes its own connection, so no transaction spans two calls.
+    /// Every method opens and disposes its own connection (QueryMultiple's caller reads and disposes the
+    /// GridReader), so no transaction spans two calls.
     /// </summary>
     public abstract class GenericRepository<TEntity> : IGenericRepository<TEntity> where TEntity : class
     {
@@ -196,18 +197,12 @@ namespace FenreFen.BaseRepositories
                 return dbConnection.Query<T>(Sql, parameters, buffered: true, commandTimeout: (commandTimeout ?? TIMEOUT_SN), commandType: commandType);
             }
         }
-        /// <summary>
-        /// The returned GridReader comes from a connection that has already been disposed by the
-        /// time the caller reads it.
-        /// </summary>
         public SqlMapper.GridReader QueryMultiple(string Sql, object parameters = null)
         {
-            using (IDbConnection dbConnection = connection.getConnection())
-            {
-                if (parameters == null)
-                    return dbConnection.QueryMultiple(Sql, commandTimeout: TIMEOUT_SN);
-                return dbConnection.QueryMultiple(Sql, parameters, commandTimeout: TIMEOUT_SN);
-            }
+            IDbConnection dbConnection = connection.getConnection();
+            if (parameters == null)
+                return dbConnection.QueryMultiple(Sql, commandTimeout: TIMEOUT_SN);
+            return dbConnection.QueryMultiple(Sql, parameters, commandTimeout: TIMEOUT_SN);
         }
         public virtual DataTable QueryDT(string Sql)
         {

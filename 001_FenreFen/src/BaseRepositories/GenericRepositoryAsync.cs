@@ -178,13 +178,11 @@ namespace FenreFen.BaseRepositories
 
         public async Task<SqlMapper.GridReader> QueryMultipleAsync(string Sql, object parameters = null)
         {
-            using (var conn = connection.getConnection())
-            {
-                if (parameters == null)
-                    return await conn.QueryMultipleAsync(Sql, null, commandTimeout: TIMEOUT_SN);
-                else
-                    return await conn.QueryMultipleAsync(Sql, parameters, commandTimeout: TIMEOUT_SN);
-            }
+            var conn = connection.getConnection();
+            if (parameters == null)
+                return await conn.QueryMultipleAsync(Sql, null, commandTimeout: TIMEOUT_SN);
+            else
+                return await conn.QueryMultipleAsync(Sql, parameters, commandTimeout: TIMEOUT_SN);
         }
 
         public virtual async Task<DataTable> QueryDTAsync(string Sql)

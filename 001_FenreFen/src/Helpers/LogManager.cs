@@ -67,9 +67,8 @@ namespace FenreFen.Helpers
         public void updateLogMaster(long logMasterId, string logStatus)
         {
             string sqlExec;
-            // logStatus is not used; the send_status column is always set to 'fail'.
-            sqlExec = string.Format("update tbl_log_send_master set send_status = 'fail', send_date = getdate() where Id = {0}", logMasterId);
-            masterRep.Execute(sqlExec);
+            sqlExec = string.Format("update tbl_log_send_master set send_status = @logStatus, send_date = getdate() where Id = {0}", logMasterId);
+            masterRep.Execute(sqlExec, new { logStatus });
         }
         public long addLogHeader(LogHeaderModel logHeader)
         {

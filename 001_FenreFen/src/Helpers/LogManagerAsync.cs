@@ -51,13 +51,10 @@ namespace FenreFen.Helpers
             return res1;
         }
 
-        /// <summary>
-        /// logStatus is ignored, and the status is always written as 'fail'.
-        /// </summary>
         public async Task updateLogMaster(long logMasterId, string logStatus)
         {
-            var sql = string.Format("update tbl_log_send_master set send_status = 'fail', send_date = getdate() where Id = {0}", logMasterId);
-            await masterRepAsync.ExecuteAsync(sql);
+            var sql = string.Format("update tbl_log_send_master set send_status = @logStatus, send_date = getdate() where Id = {0}", logMasterId);
+            await masterRepAsync.ExecuteAsync(sql, new { logStatus });
         }
 
         public async Task<long> addLogHeaderAsync(LogHeaderModel logHeader)

@@ -62,10 +62,8 @@ namespace FenreFen.Helpers
         public void updateLogMaster(long logMasterId, string logStatus)
         {
             string sqlExec;
-            // The logStatus argument is not used here, so the master row always gets the status
-            // 'fail'.
-            sqlExec = string.Format("update tbl_log_receive_master set send_status = 'fail', send_date = getdate() where Id = {0}", logMasterId);
-            masterRep.Execute(sqlExec);
+            sqlExec = string.Format("update tbl_log_receive_master set send_status = @logStatus, send_date = getdate() where Id = {0}", logMasterId);
+            masterRep.Execute(sqlExec, new { logStatus });
         }
 
         /// <summary>

@@ -54,9 +54,9 @@ namespace FenreFen.Helpers
         {
             string sql =
                 string.Format(
-                    "update tbl_log_receive_master set send_status = 'fail', send_date = getdate() where Id = {0}",
+                    "update tbl_log_receive_master set send_status = @logStatus, send_date = getdate() where Id = {0}",
                     logMasterId);
-            await masterRepAsync.ExecuteAsync(sql);
+            await masterRepAsync.ExecuteAsync(sql, new { logStatus });
         }
 
         public async Task<int> getLogLastCallDiffMinuteAsync(Enums.EllevelSystems sistem, string program, string operasyon, string username)

@@ -78,7 +78,7 @@ namespace WMSServiceCore.Repositories
                         ENT007_List = ent007EntityList.Where(x => x.S07SIRK == c.S06SKOD && x.S07TESL == c.S06TESL).ToList(),
                         ENT009_List = ent009EntityList.Where(x => x.S09SKOD == c.S06SKOD && x.S09TESL == c.S06TESL).ToList(),
                         ENT015_List = ent015EntityList.Where(x => x.S15SKOD == c.S06SKOD && x.S15SIPN == c.S06TESL).ToList(),
-                        ENT0071_List = ent0071EntityList.Where(x => x.S71SIRKET == c.S06SKOD && x.S71SIPN == c.S06TESL).ToList()
+                        ENT0071_List = ent0071EntityList.Where(x => x.S71SIRKET == c.S06SKOD && x.S71TESL == c.S06TESL).ToList()
                     };
                     returnList.Add(model);
                 }
