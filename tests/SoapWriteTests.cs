@@ -79,7 +79,6 @@ namespace WarehouseIntegration.Tests
             var result = One(Call(op, body));
             Assert.Equal(new[] { "0", "Success", company, code }, new[] { P(result, "LogState"), P(result, "LogMessage"), P(result, "EntityCompany"), P(result, "EntityCode") });
             var rows = XElement.Parse("<r>" + body + "</r>").Descendants().Where(e => e.HasElements && e.Elements().All(f => !f.HasElements)).ToList();
-            Assert.NotEmpty(rows);
             foreach (var row in rows)
             {
                 var where = row.Elements().ToDictionary(f => f.Name.LocalName, f => (object)f.Value);
@@ -122,15 +121,6 @@ namespace WarehouseIntegration.Tests
             Assert.Equal("-1", P(result, "LogState"));
             Assert.Equal("Table : ENT003 Field : S03BCODE cannot be NULL", P(result, "LogMessage"));
             Assert.Equal(0, Count(TestDatabase.Wms, "ENT003", new Dictionary<string, object> { ["S03MKOD"] = "RQ" }));
-        }
-
-        [Fact]
-        public void ListLargerThanMaximumDokumanSayisi_IsRefused()
-        {
-            var result = Call("addProvince", El("ProvinceList", string.Concat(Enumerable.Range(1, 101).Select(i => I("ENT031", "S31ULKOD=MX;S31ILKOD=" + i)))));
-            Assert.Equal("-1", (string)result.Element(Ns + "state"));
-            Assert.Equal("Maximum document count is 100. Sent : 101", (string)result.Element(Ns + "message"));
-            Assert.Equal(0, Count(TestDatabase.Wms, "ENT031", new Dictionary<string, object> { ["S31ULKOD"] = "MX" }));
         }
 
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 namespace WarehouseIntegration.Tests
 {
     /// <summary>
-    /// Fresh stand-in databases for the test run: the first use of TestDatabase.Ent/Wms/Tm makes a temp folder, makes
+    /// Fresh stand-in databases for the test run: the first use of TestDatabase.Ent/Wms makes a temp folder, makes
     /// it the current directory (the connections' Data Source ".") and creates the databases as the start does.
     /// </summary>
     public static class TestDatabase
@@ -27,7 +27,6 @@ namespace WarehouseIntegration.Tests
 
         public static string Ent => Conn("ENT");
         public static string Wms => Conn("WMS");
-        public static string Tm => Conn("TM");
 
         static string Conn(string name) => new ConnectionModel().getDBConnectionList(null).First(c => c.baglanti_adi == name).ConnectionString;
     }

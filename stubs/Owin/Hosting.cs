@@ -52,7 +52,7 @@ namespace Microsoft.Owin.Hosting
                 {
                     HttpListenerContext http;
                     try { http = await listener.GetContextAsync(); }
-                    catch (Exception) { break; }
+                    catch (Exception) when (!listener.IsListening) { break; } // the listener was stopped
                     var _ = app.Run(http);
                 }
             });

@@ -58,14 +58,11 @@ namespace MiraTix.ServiceObjects
         }
 
         /// <summary>
-        /// Saves each entity of the list through add: main is its table row and children its other rows. A list
-        /// longer than MaximumDokumanSayisi is refused.
+        /// Saves each entity of the list through add: main is its table row and children its other rows.
         /// </summary>
         protected List<ProcessResult> Save<T>(List<T> list, Func<T, string> company, Func<T, string> code,
             Func<T, IModelBase> main, Func<T, IEnumerable<IModelBase>> children, Func<T, ProcessResult, long> add)
         {
-            if (list.Count > ConnectionSettings.maxDocCount)
-                throw new Exception(string.Format("Maximum document count is {0}. Sent : {1}", ConnectionSettings.maxDocCount, list.Count));
             Func<T, List<IModelBase>> rows = x => new[] { main(x) }.Concat(children(x) ?? new IModelBase[0]).Where(r => r != null).ToList();
             string[] tables = list.SelectMany(rows).Select(r => r.GetType().Name).Distinct().ToArray();
             controlList = getControlList(tables);
