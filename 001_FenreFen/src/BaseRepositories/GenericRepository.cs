@@ -277,14 +277,13 @@ namespace FenreFen.BaseRepositories
                     var propTypeName = prop.PropertyType.FullName;
                     var valueProp = prop.GetValue(entity); // entity'deki prop'un değeri
                     // Type names are matched by substring, so Int32, Int64 and their Nullable
-                    // forms qualify. Convert.ToInt32 overflows for long values beyond the int
-                    // range.
+                    // forms qualify.
                     if (propTypeName.Contains("Int") || propTypeName.Contains("Decimal") || propTypeName.Contains("long") || propTypeName.Contains("Byte"))
                     {
                         //Eğer nullable bir değer ise ve değeri null değilse yada
                         //Datatype nullable değil ise ve prop değeri 0 dan farklı ise 
                         if ((propTypeName.Contains("Nullable") && valueProp != null)
-                            || (!propTypeName.Contains("Nullable") && Convert.ToInt32(valueProp) != 0))
+                            || (!propTypeName.Contains("Nullable") && Convert.ToDecimal(valueProp) != 0))
                         {
                             whereClause += String.Format(" and {0} = @{0} ", prop.Name);
                             parameters.Add(prop.Name, valueProp);
