@@ -4,9 +4,9 @@ using FenreFen.TMModels;
 namespace FenreFen.TMRepositories
 {
     /// <summary>
-    /// Typed on OrderAddressModel, so it reads and writes the same table as OrderAddressRepository.
+    /// Typed on GeneralReasonModel, so it reads and writes the general reason table.
     /// </summary>
-    public class GeneralReasonRepository : GenericRepository<OrderAddressModel>
+    public class GeneralReasonRepository : GenericRepository<GeneralReasonModel>
     {
         public GeneralReasonRepository(string connString) : base(connString) { }
     }
