@@ -7,13 +7,12 @@ namespace FenreFen.TMRepositories
     {
         public KurRepository(string connString) : base(connString) { }
         /// <summary>
-        /// Removes every tbl_ent_tcmb_kurlar row whose tarih matches; Tarih is inserted verbatim
-        /// into the SQL text.
+        /// Removes every tbl_ent_tcmb_kurlar row whose tarih matches; Tarih is passed as a parameter.
         /// </summary>
         public void DeleteToday(string Tarih)
         {
-            string query = string.Format("delete from tbl_ent_tcmb_kurlar where tarih = {0}", Tarih);
-            Execute(query);
+            string query = "delete from tbl_ent_tcmb_kurlar where tarih = @Tarih";
+            Execute(query, new { Tarih });
         }
 
     }
