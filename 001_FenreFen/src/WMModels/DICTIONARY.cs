@@ -6,20 +6,22 @@ using Dapper.Contrib.Extensions;
 namespace FenreFen.WMModels
 {
     /// <summary>
-    /// DDGRUP is marked as the key, so key based lookups use the category alone, not code or
-    /// language.
+    /// DDGRUP, DDCODE and DDLANG together form the key, so key based operations use category,
+    /// code and language.
     /// </summary>
     [Table("DICTIONARY")]
     public class DICTIONARY : IModelBase
     {
         //Dictionary Category
-        [Key]
+        [ExplicitKey]
         public string DDGRUP { get; set; }
         
         //Dictionary Code
+        [ExplicitKey]
         public string DDCODE { get; set; }
         
         //Dictionary Language
+        [ExplicitKey]
         public string DDLANG { get; set; }
         
         //Description
