@@ -2342,7 +2342,7 @@ CREATE TABLE ENTKKONTROL (
 );
 
 CREATE TABLE ENVMASTER (
-    EMID bigint,
+    EMID bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     EMFISN decimal(18,4),
     EMSAYT decimal(18,4),
     EMSKOD nvarchar(100),

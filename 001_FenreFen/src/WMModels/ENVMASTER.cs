@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace FenreFen.WMModels
 {
     /// <summary>
-    /// Row of ENVMASTER; every column is a data member, including the id, which carries no key
+    /// Row of ENVMASTER; every column is a data member, including the id, which carries the key
     /// attribute.
     /// </summary>
     [DataContract(Namespace = "")]
@@ -14,9 +14,9 @@ namespace FenreFen.WMModels
     {
         /// <summary>
         /// Without a Key or ExplicitKey attribute, Dapper.Contrib treats a property named id (any
-        /// case) as the identity key; EMID does not match, so Get, Update and Delete have no key
-        /// and fail.
+        /// case) as the identity key; EMID does not match, so it is marked with Key explicitly.
         /// </summary>
+        [Key]
         [DataMember(Order = 0)] public long EMID { get; set; }
         [DataMember(Order = 1)] public decimal? EMFISN { get; set; }
         [DataMember(Order = 2)] public decimal? EMSAYT { get; set; }
