@@ -4,12 +4,13 @@ using Dapper.Contrib.Extensions;
 namespace FenreFen.WMModels
 {
     /// <summary>
-    /// Group row keyed only by FGGKOD, so Update and Delete match every row sharing that code,
-    /// whatever FGSKOD holds.
+    /// Group row keyed by FGSKOD and FGGKOD, so Update and Delete match only the row
+    /// of that company with that code.
     /// </summary>
     [Table("FIRGRPMST")]
     public class FIRGRPMST : IModelBase
     {
+        [ExplicitKey]
         public string FGSKOD { get; set; }
         [ExplicitKey]
         public string FGGKOD { get; set; }
