@@ -24,7 +24,7 @@ namespace FenreFen.WMModels
         /// This is a string key that the database does not generate, so each row must set it before
         /// insert. It is serialized, unlike the identity keys.
         /// </summary>
-        [Key]
+        [ExplicitKey]
         [DataMember(Order = 4)]
         public string ICM_RTKOD { get; set; }
         /// <summary>
