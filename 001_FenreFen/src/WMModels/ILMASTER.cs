@@ -17,7 +17,7 @@ namespace FenreFen.WMModels
         /// This is the key for Get, Update and Delete. It is not generated, so it must be set
         /// before insert, and it is serialized.
         /// </summary>
-        [Key]
+        [ExplicitKey]
         [DataMember(Order = 1)]
         public string CIIKOD { get; set; }
         [DataMember(Order = 2)]
