@@ -4,17 +4,17 @@ using Dapper.Contrib.Extensions;
 namespace FenreFen.WMModels
 {
     /// <summary>
-    /// Field layout row for printing; IPD_CODE is marked Key, which Dapper.Contrib treats as
-    /// database-generated.
+    /// Field layout row for printing; IPD_CODE is marked ExplicitKey, which Dapper.Contrib treats as
+    /// supplied by the caller.
     /// </summary>
     [Table("IRSPRINT_DATA")]
     public class IRSPRINT_DATA : IModelBase
     {
         /// <summary>
-        /// A string marked Key is left out of inserts and Insert tries to read it back as a
-        /// generated number, so inserting a row with a caller-chosen code fails.
+        /// The code is chosen by the caller, so it is marked ExplicitKey and written with the
+        /// rest of the row on insert.
         /// </summary>
-        [Key]
+        [ExplicitKey]
         public string IPD_CODE { get; set; }
         public string IPD_FLD { get; set; }
         public decimal? IPD_TIP { get; set; }
