@@ -10,15 +10,15 @@ namespace FenreFen.WMModels {
 	[DataContract(Namespace = "")]
 	public partial class PER_AUTH_GROUP : IModelBase {
 		/// <summary>
-		/// [Table] and [Key] decide how Dapper.Contrib reads and writes this row. [DataContract]
+		/// [Table] and [ExplicitKey] decide how Dapper.Contrib reads and writes this row. [DataContract]
 		/// with no [DataMember] on any property means DataContractSerializer writes none of these
 		/// values.
 		/// </summary>
 		public String PYSKOD { get; set; }
 		/// <summary>
-		/// Under [Key], Insert leaves PYYKOD out and expects the database to fill it.
+		/// Under [ExplicitKey], Insert writes the caller's PYYKOD value.
 		/// </summary>
-		[Key]
+		[ExplicitKey]
 		public String PYYKOD { get; set; }
 		public String PYYACK { get; set; }
 		public Nullable<Decimal> PYCDAT { get; set; }
