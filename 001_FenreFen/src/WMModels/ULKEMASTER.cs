@@ -9,10 +9,10 @@ namespace FenreFen.WMModels
     public class ULKEMASTER : IModelBase
     {
         /// <summary>
-        /// CUUKOD has [Key], so Dapper.Contrib treats it as generated and leaves it out of Insert.
-        /// The caller's code value is not written on Insert.
+        /// CUUKOD has [ExplicitKey], so Dapper.Contrib includes it in Insert.
+        /// The caller's code value is written on Insert.
         /// </summary>
-        [Key]
+        [ExplicitKey]
         [DataMember(Order = 0)]
         public string CUUKOD { get; set; }
 
