@@ -11,15 +11,24 @@ namespace FenreFen.WMModels
     [DataContract(Namespace = "")]
     public class URT_FIRMASTER : IModelBase
     {
+        [DataMember]
         public string USSIRKOD { get; set; }
+        [DataMember]
         public byte USTYPE { get; set; }
+        [DataMember]
         public string USFIRKOD { get; set; }
+        [DataMember]
         public string USFIRTAN { get; set; }
+        [DataMember]
         public decimal? USSTATUS { get; set; }
+        [DataMember]
         public decimal? USCDAT { get; set; }
+        [DataMember]
         public decimal? USLDAT { get; set; }
+        [DataMember]
         public string USLUSR { get; set; }
 
+        [DataMember]
         public string USMAIL { get; set; }
 
         /// <summary>
@@ -27,6 +36,7 @@ namespace FenreFen.WMModels
         /// sets it from the new row's id after Insert.
         /// </summary>
         [Key]
+        [DataMember]
         public long URT_ID { get; set; }
     }
 
