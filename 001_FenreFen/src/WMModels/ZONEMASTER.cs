@@ -13,9 +13,11 @@ namespace FenreFen.WMModels
     public class ZONEMASTER : IModelBase
     {
         [ExplicitKey]
+        [DataMember]
         public string ZSRKOD { get; set; }
 
         [ExplicitKey]
+        [DataMember]
         public string ZDPKOD { get; set; }
 
         /// <summary>
@@ -23,18 +25,25 @@ namespace FenreFen.WMModels
         /// key.
         /// </summary>
         [ExplicitKey]
+        [DataMember]
         public int ZZONE { get; set; }
 
+        [DataMember]
         public string ZTANIM { get; set; }
 
+        [DataMember]
         public decimal? ZSIRA1 { get; set; }
 
+        [DataMember]
         public decimal? ZSIRA2 { get; set; }
 
+        [DataMember]
         public decimal? ZCRDAT { get; set; }
 
+        [DataMember]
         public decimal? ZLUPDT { get; set; }
 
+        [DataMember]
         public string ZLUPUS { get; set; }
     }
 }
