@@ -41,6 +41,7 @@ namespace FenreFen.WMRepositories
             {
                  p = Find(new PERSONEL()
                 {
+                    PERSRK = company,
                     PERSNO = personelno                  
                 }).FirstOrDefault();
             }
