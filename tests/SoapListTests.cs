@@ -118,12 +118,12 @@ namespace WarehouseIntegration.Tests
         [Fact]
         public void InboundPalletGRList()
         {
-            Rows("ENT005", new { S05SKOD = "C22", S05DEPO = "D1", S05PALN = 2201, S05MALK = "SKU1" }, new { S05SKOD = "C22", S05DEPO = "D1", S05PALN = 2202, S05MALK = "SKU1" });
+            Rows("ENT005", new { S05SKOD = "C22", S05DEPO = "D1", S05PALN = 2201, S05MALK = "SKU1" }, new { S05SKOD = "C22", S05DEPO = "D1", S05PALN = 2201, S05MALK = "SKU2" }, new { S05SKOD = "C22", S05DEPO = "D1", S05PALN = 2202, S05MALK = "SKU1" });
             Rows("ENT005_SERIAL", new { S05SKOD = "C22", S05DEPO = "D1", S05PALN = 2201, S05MALK = "SKU1", S05SERI = "SER1" });
             Rows("ENT005_PROP", new { S05PALN = 2201, S05PROP = 1, S05VAL1 = "V1" });
-            var r = List("getInboundPalletGRList", "<palletQuery><CompanyCode>C22</CompanyCode><PalletNo>2201</PalletNo></palletQuery>");
-            Assert.Equal(new[] { "2201", "2201", "2201" }, Of(r, "S05PALN"));
-            Assert.Equal(new[] { "SER1", "V1" }, Of(r, "S05SERI").Concat(Of(r, "S05VAL1")));
+            var r = List("getInboundPalletGRList", "<palletQuery><CompanyCode>C22</CompanyCode><PalletNo>2201</PalletNo><Status></Status></palletQuery>");
+            Assert.Equal(new[] { "2201", "2201", "2201", "2201", "2201" }, Of(r, "S05PALN"));
+            Assert.Equal(new[] { "SER1", "V1", "V1" }, Of(r, "S05SERI").Concat(Of(r, "S05VAL1")));
         }
 
         [Fact]

@@ -33,9 +33,9 @@ namespace WMSServiceCore.Repositories
             // PalletNo and Status must parse as numbers when given, and the parsed values are what
             // go into the query.
             long palletNo; bool test = long.TryParse(query.PalletNo, out palletNo);
-            if (!test && query.PalletNo != null) throw new Exception("Palet No Numeric değer içermelidir");
+            if (!test && !string.IsNullOrEmpty(query.PalletNo)) throw new Exception("Palet No Numeric değer içermelidir");
             int palletStatus; test = int.TryParse(query.Status, out palletStatus);
-            if (!test && query.Status != null) throw new Exception("Statu alanı Numeric değer içermelidir");
+            if (!test && !string.IsNullOrEmpty(query.Status)) throw new Exception("Statu alanı Numeric değer içermelidir");
 
             if (!string.IsNullOrEmpty(query.CompanyCode)) whereClause += getInWhereStr("E5.S05SKOD", query.CompanyCode);
             if (!string.IsNullOrEmpty(query.WarehouseCode)) whereClause += getInWhereStr("E5.S05DEPO", query.WarehouseCode);
@@ -54,8 +54,9 @@ namespace WMSServiceCore.Repositories
 
             string sql = "SELECT E5.* FROM ENT005 E5 with(nolock) " + whereClause;
 
-            // The serial and property queries reuse the same WHERE clause through a join on
-            // ENT005, so they only fetch children of the selected pallets.
+            // The serial and property queries reuse the same WHERE clause against ENT005 (a join
+            // for serials, a subquery for properties), so they only fetch children of the
+            // selected pallets.
             string sqlENT005_Serial = @"SELECT E5S.*  
                                 FROM ENT005_SERIAL E5S with(nolock)
                                 INNER JOIN ENT005 E5 with(nolock) ON E5.S05SKOD = E5S.S05SKOD AND E5.S05DEPO = E5S.S05DEPO 
@@ -63,7 +64,7 @@ namespace WMSServiceCore.Repositories
 
             string sqlENT005_Prop = @"SELECT E5P.*  
                                 FROM ENT005_PROP E5P with(nolock)
-                                INNER JOIN ENT005 E5 with(nolock) ON E5.S05PALN = E5P.S05PALN " + whereClause;
+                                WHERE E5P.S05PALN IN (SELECT E5.S05PALN FROM ENT005 E5 with(nolock) " + whereClause + ")";
 
                 //Ana tablodan veri ceekip List elde etme
             List<InboundPalletGRModel> palletList = new List<InboundPalletGRModel>();
