@@ -188,7 +188,7 @@ namespace WMSServiceCore.ServiceUI
                         var valField = field.GetValue(tt);
                         string ccsp = "";
                         if (valField != null)
-                            ccsp = ((decimal)valField) - Math.Truncate((decimal)valField) > 0 ? "(15,3) " : "";
+                            ccsp = ((decimal)valField) - Math.Truncate((decimal)valField) != 0 ? "(15,3) " : "";
                         result = " decimal "+ ccsp + (field.GetValue(tt) != null ? " = " + field.GetValue(tt).ToString().Replace(",", ".") : "");
                     }
                     else
@@ -197,6 +197,8 @@ namespace WMSServiceCore.ServiceUI
                     }
                     break;
                 case "float":
+                case "Single":
+                case "Double":
                     if (getVal)
                         result = " float " + (field.GetValue(tt) != null ? " = " + field.GetValue(tt).ToString().Replace(",", ".") : "");
                     else
