@@ -4,12 +4,12 @@ using Dapper.Contrib.Extensions;
 namespace FenreFen.WMModels
 {
     /// <summary>
-    /// Page format row; Key on a string again means Insert omits IPF_CODE.
+    /// Page format row; IPF_CODE is an ExplicitKey, so Insert writes the caller's code.
     /// </summary>
     [Table("IRSPRINT_FORMAT")]
     public class IRSPRINT_FORMAT : IModelBase
     {
-        [Key]
+        [ExplicitKey]
         public string IPF_CODE { get; set; }
         /// <summary>
         /// Page size in rows and columns, given as decimals.
