@@ -18,7 +18,7 @@ namespace FenreFen.WMModels
         /// New members go after Order 127.
         /// </summary>
         [DataMember(Order = 0)]
-        [Key]
+        [ExplicitKey]
         public string CASKOD { get; set; }
         [DataMember(Order = 1)]
         public string CADKOD { get; set; }
