@@ -27,7 +27,7 @@ using Xunit;
 
 namespace WarehouseIntegration.Tests
 {
-    /// <summary>The library calls no part of the program makes (jobs L1-L11), as their callers make them.</summary>
+    /// <summary>The library calls no part of the program makes, as their callers make them.</summary>
     public class LibraryCallTests
     {
         static readonly Crypto crypto = new Crypto();
@@ -35,7 +35,7 @@ namespace WarehouseIntegration.Tests
         static int Today => Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd"));
 
         [Fact]
-        public async Task L1_LoginChecks_FindTheUserOnlyWithTheRightPassword()
+        public async Task LoginChecks_FindTheUserOnlyWithTheRightPassword()
         {
             var services = new ServiceUserRepository(TestDatabase.Ent);
             services.Add(new ServiceUserModel { username = "l1svc", password = services.getMD5Encrypt("pw1"), isServisUser = true, statu = true });
@@ -63,7 +63,7 @@ namespace WarehouseIntegration.Tests
         }
 
         [Fact]
-        public void L2_MenuAuthorisation_SavedAuthIsListed()
+        public void MenuAuthorisation_SavedAuthIsListed()
         {
             var menus = new MenuRepository(TestDatabase.Ent);
             var company = (int)new CompanyRepository(TestDatabase.Ent).Add(new CompanyModel { tanim = "L2 Company" });
@@ -87,7 +87,7 @@ namespace WarehouseIntegration.Tests
         }
 
         [Fact]
-        public void L3_LicenceAdmin_DeviceAndLicenceConnectionLinks()
+        public void LicenceAdmin_DeviceAndLicenceConnectionLinks()
         {
             const long licence = 9003; // no tbl_al_licence row: nothing here passes the licence check
             var devices = new LicenceDeviceRepository(TestDatabase.Ent);
@@ -126,7 +126,7 @@ namespace WarehouseIntegration.Tests
         }
 
         [Fact]
-        public async Task L4_EllevelTV_MediaListOfAProject()
+        public async Task EllevelTV_MediaListOfAProject()
         {
             var project = await new EllevelTV_Project_RepositoryAsync(TestDatabase.Ent).AddAsync(new EllevelTV_Project_Model { name = "L4 Depo ekranı" });
             var media = new EllevelTV_Project_Media_RepositoryAsync(TestDatabase.Ent);
@@ -141,7 +141,7 @@ namespace WarehouseIntegration.Tests
         }
 
         [Fact]
-        public async Task L6_LogManagers_WriteTheirRowsAndTellTheLastCall()
+        public async Task LogManagers_WriteTheirRowsAndTellTheLastCall()
         {
             var generic = new GENERICRepository(TestDatabase.Ent);
             new LogManager(TestDatabase.Ent).addLogSimple(Enums.EllevelSystems.Ellevel_INTEGRATION, "L6", "sendOrder", "sent", false, Enums.LogType.Info,
@@ -184,7 +184,7 @@ namespace WarehouseIntegration.Tests
         }
 
         [Fact]
-        public void L8_Mapper_DataTableToListAndSerializeWithMS()
+        public void Mapper_DataTableToListAndSerializeWithMS()
         {
             new LogItemRepository(TestDatabase.Ent).AddBulk(new List<LogItemModel> {
                 new LogItemModel { headerId = 801, kalemno = "10", sku = "L8-A", miktar = 2.5m }, new LogItemModel { headerId = 801, kalemno = "20", sku = "L8-B", miktar = 4 } });
@@ -204,7 +204,7 @@ namespace WarehouseIntegration.Tests
         }
 
         [Fact]
-        public void L10_WmsRepositories_ReturnTheStoredRows()
+        public void WmsRepositories_ReturnTheStoredRows()
         {
             var wms = TestDatabase.Wms;
             Sql(wms, "insert into ULKEMASTER (CUUKOD, CUUTNT) values (@a, @b)", new { a = "L0", b = "Türkiye" });
@@ -264,7 +264,7 @@ namespace WarehouseIntegration.Tests
         }
 
         [Fact]
-        public void L11_TaskAdmin_ProjectSettingsListAndConfigCoding()
+        public void TaskAdmin_ProjectSettingsListAndConfigCoding()
         {
             var firm = new FirmaRepository(TestDatabase.Ent).Add(new FirmaModel { tanim = "L11 Firma" });
             var service = new ServiceUserRepository(TestDatabase.Ent).Add(new ServiceUserModel { username = "l11svc", statu = true });
@@ -298,7 +298,7 @@ namespace WarehouseIntegration.Tests
     public class SoapHelperCallTests
     {
         [Fact]
-        public void L9_SoapXMLHelper_CallsTheProgramsOwnService()
+        public void SoapXMLHelper_CallsTheProgramsOwnService()
         {
             var answer = new SoapXMLHelper().CallWebService(ServeFixture.SoapUrl, "\"http://ellevel/IEllevelServicePoolSAP/addSKUMaster\"",
                 "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><addSKUMaster xmlns=\"http://ellevel\"><RequestBody>"

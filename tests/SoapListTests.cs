@@ -7,7 +7,7 @@ using Xunit;
 namespace WarehouseIntegration.Tests
 {
     /// <summary>
-    /// The SOAP list operations (A18-A27) over HTTP, on rows stored in the WMS database; each test has its own company
+    /// The SOAP list operations over HTTP, on rows stored in the WMS database; each test has its own company
     /// codes, and its query selects some of its rows and not the others.
     /// </summary>
     [Collection("serve")]

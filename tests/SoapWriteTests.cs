@@ -8,7 +8,7 @@ using Xunit;
 
 namespace WarehouseIntegration.Tests
 {
-    /// <summary>The SOAP write operations (A1-A17, A33) over HTTP, read back from the WMS and ENT databases.</summary>
+    /// <summary>The SOAP write operations over HTTP, read back from the WMS and ENT databases.</summary>
     [Collection("serve")]
     public class SoapWriteTests
     {
