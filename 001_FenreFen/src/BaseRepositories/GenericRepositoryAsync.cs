@@ -248,7 +248,7 @@ namespace FenreFen.BaseRepositories
                     var value = field.GetValue(entity, null);
 
                     if (type.Contains("Int") || type.Contains("Decimal") || type.Contains("long") || type.Contains("Byte"))
-                        if (type.Contains("Nullable") && value != null || !type.Contains("Nullable") && Convert.ToInt32(value) != 0)
+                        if (type.Contains("Nullable") && value != null || !type.Contains("Nullable") && Convert.ToDecimal(value) != 0)
                             where += string.Format(" and {0} = {1} ", field.Name, value);
 
                     if (type.Contains("String"))
