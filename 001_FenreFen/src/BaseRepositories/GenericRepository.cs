@@ -79,8 +79,7 @@ namespace FenreFen.BaseRepositories
         {
             using (IDbConnection dbConnection = connection.getConnection())
             {
-                long id = dbConnection.Insert(entityList, commandTimeout: TIMEOUT_SN);
-                return id;
+                return dbConnection.Insert(entityList, commandTimeout: TIMEOUT_SN);
             }
         }
 
@@ -106,16 +105,14 @@ namespace FenreFen.BaseRepositories
         {
             using (IDbConnection dbConnection = connection.getConnection())
             {
-                long id = dbConnection.Execute(Sql, commandTimeout: TIMEOUT_SN);
-                return id;
+                return dbConnection.Execute(Sql, commandTimeout: TIMEOUT_SN);
             }
         }
         public long Execute(string Sql, Object Params)
         {
             using (IDbConnection dbConnection = connection.getConnection())
             {
-                long id = dbConnection.Execute(Sql, Params, commandTimeout: TIMEOUT_SN);
-                return id;
+                return dbConnection.Execute(Sql, Params, commandTimeout: TIMEOUT_SN);
             }
         }
 
@@ -123,16 +120,14 @@ namespace FenreFen.BaseRepositories
         {
             using (IDbConnection dbConnection = connection.getConnection())
             {
-                long id = dbConnection.ExecuteScalar<long>(Sql, commandTimeout: TIMEOUT_SN);
-                return id;
+                return dbConnection.ExecuteScalar<long>(Sql, commandTimeout: TIMEOUT_SN);
             }
         }
         public long Execute(string Sql, Dictionary<string, Object> parameters)
         {
             using (IDbConnection dbConnection = connection.getConnection())
             {
-                long id = dbConnection.Execute(Sql, parameters, commandTimeout: TIMEOUT_SN);
-                return id;
+                return dbConnection.Execute(Sql, parameters, commandTimeout: TIMEOUT_SN);
             }
         }
 
@@ -145,8 +140,7 @@ namespace FenreFen.BaseRepositories
             using (IDbConnection dbConnection = connection.getConnection())
             {
                 Sql = Sql.Replace(":", "@");
-                long id = dbConnection.Execute(Sql, parameters, commandTimeout: TIMEOUT_SN);
-                return id;
+                return dbConnection.Execute(Sql, parameters, commandTimeout: TIMEOUT_SN);
             }
         }
 
@@ -219,7 +213,7 @@ namespace FenreFen.BaseRepositories
         {
             using (IDbConnection dbConnection = connection.getConnection())
             {
-                bool name = dbConnection.Delete(entity, commandTimeout: TIMEOUT_SN);
+                dbConnection.Delete(entity, commandTimeout: TIMEOUT_SN);
 
             }
         }

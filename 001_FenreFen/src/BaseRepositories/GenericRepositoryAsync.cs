@@ -238,24 +238,24 @@ namespace FenreFen.BaseRepositories
             try
             {
                 var t = entity.GetType();
-                PropertyInfo[] fields = t.GetProperties(BindingFlags.Public | BindingFlags.Instance);
+                PropertyInfo[] properties = t.GetProperties(BindingFlags.Public | BindingFlags.Instance);
                 string tableName = t.GetCustomAttribute<TableAttribute>().Name;
                 string where = "where 1=1 ";
                 DynamicParameters parameters = new DynamicParameters();
-                foreach (var field in fields)
+                foreach (var prop in properties)
                 {
-                    var type = field.PropertyType.FullName;
-                    var value = field.GetValue(entity, null);
+                    var propTypeName = prop.PropertyType.FullName;
+                    var value = prop.GetValue(entity, null);
 
-                    if (type.Contains("Int") || type.Contains("Decimal") || type.Contains("long") || type.Contains("Byte"))
-                        if (type.Contains("Nullable") && value != null || !type.Contains("Nullable") && Convert.ToDecimal(value) != 0)
-                            where += string.Format(" and {0} = {1} ", field.Name, value);
+                    if (propTypeName.Contains("Int") || propTypeName.Contains("Decimal") || propTypeName.Contains("long") || propTypeName.Contains("Byte"))
+                        if (propTypeName.Contains("Nullable") && value != null || !propTypeName.Contains("Nullable") && Convert.ToDecimal(value) != 0)
+                            where += string.Format(" and {0} = {1} ", prop.Name, value);
 
-                    if (type.Contains("String"))
+                    if (propTypeName.Contains("String"))
                         if (value != null && !string.IsNullOrEmpty(((string)value)))
                         {
-                            where += string.Format(" and {0} = @{0} ", field.Name);
-                            parameters.Add(field.Name, value);
+                            where += string.Format(" and {0} = @{0} ", prop.Name);
+                            parameters.Add(prop.Name, value);
                         }
                 }
 
@@ -275,11 +275,11 @@ namespace FenreFen.BaseRepositories
 
         public string getInWhereStr(string field, string fieldVal)
         {
-            int maxCharacter = 10;
+            int maxExpressionCnt = 10;
             string[] splitedArr = null;
 
             if (fieldVal.Trim() != "")
-                splitedArr = fieldVal.Replace("'", "").Split(new char[] { ',' }, maxCharacter, StringSplitOptions.RemoveEmptyEntries);
+                splitedArr = fieldVal.Replace("'", "").Split(new char[] { ',' }, maxExpressionCnt, StringSplitOptions.RemoveEmptyEntries);
 
             if (splitedArr == null)
                 return " AND " + field + " = '' ";

@@ -13,10 +13,9 @@ namespace FenreFen.Helpers
             if (inValues == null || inValues.Count == 0) return inStr;
             foreach (var obj in inValues)
             {
-                var cc = obj;
-                if (cc.ToString() == "null") continue;
+                if (obj.ToString() == "null") continue;
                 if (inStr != "") inStr += ",";
-                inStr += cc.ToString();
+                inStr += obj.ToString();
             }
             if (inStr != "") inStr = "(" + inStr + ")";
             return inStr;
