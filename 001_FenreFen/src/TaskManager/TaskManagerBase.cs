@@ -114,21 +114,20 @@ namespace FenreFen.TaskManager
                     // other value is skipped without a result being written.
                     if (task.sch_type == SceduleTypes.Anlık.ToString())
                     {
-                        DateTime n = DateTime.Now;
                         TaskRun(task, config);
                         repo.Execute($"update tbl_task_master set sch_lastrun=getdate(),sch_last_result='Success' where Id = {task.Id}");
                     }
                     if (task.sch_type == SceduleTypes.Günlük.ToString())
                     {
-                        DateTime n = DateTime.Now;
-                        DateTime dt = new DateTime(n.Year, n.Month, n.Day, task.sch_attime.Hours, task.sch_attime.Minutes, task.sch_attime.Seconds);
-                        TimeSpan ts1 = new TimeSpan(task.sch_attime.Hours, task.sch_attime.Minutes, task.sch_attime.Seconds);
-                        TimeSpan ts2 = new TimeSpan(n.Hour, n.Minute, n.Second);
+                        DateTime dateNow = DateTime.Now;
+                        DateTime dateDst = new DateTime(dateNow.Year, dateNow.Month, dateNow.Day, task.sch_attime.Hours, task.sch_attime.Minutes, task.sch_attime.Seconds);
+                        TimeSpan schTime = new TimeSpan(task.sch_attime.Hours, task.sch_attime.Minutes, task.sch_attime.Seconds);
+                        TimeSpan timeNow = new TimeSpan(dateNow.Hour, dateNow.Minute, dateNow.Second);
                         // A daily task runs once the current time of day is past sch_attime, and
                         // only if its last run was on an earlier calendar date. With sch_attime
                         // 08:00 and a last run yesterday, a check at 08:00:01 runs it, and later
                         // checks today skip it.
-                        if ((task.sch_lastrun == null && ts2 > ts1) || (task.sch_lastrun != null && dt.Date > task.sch_lastrun.Value.Date && ts2 > ts1))
+                        if ((task.sch_lastrun == null && timeNow > schTime) || (task.sch_lastrun != null && dateDst.Date > task.sch_lastrun.Value.Date && timeNow > schTime))
                         {
                             TaskRun(task, config);
                             repo.Execute($"update tbl_task_master set sch_lastrun=getdate(),sch_last_result='Success' where Id = {task.Id}");
@@ -179,13 +178,12 @@ namespace FenreFen.TaskManager
         /// </summary>
         public ITaskMaster getTaskClass(string ClassName)
         {
-            string pg = Assembly.GetEntryAssembly().Location;
-            var asm = Assembly.LoadFrom(pg);
+            string dllPath = Assembly.GetEntryAssembly().Location;
+            var asm = Assembly.LoadFrom(dllPath);
             if (asm.GetTypes().Where(x => x.Name == ClassName).Count() == 0) throw new Exception(ClassName + " Class bulunamadı ");
-            var sklass = asm.GetTypes().Where(x => x.Name == ClassName).First();
+            var taskType = asm.GetTypes().Where(x => x.Name == ClassName).First();
 
-            var cs = Activator.CreateInstance(sklass) as ITaskMaster;
-            return cs;
+            return Activator.CreateInstance(taskType) as ITaskMaster;
         }
 
     }

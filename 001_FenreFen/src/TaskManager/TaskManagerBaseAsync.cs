@@ -142,7 +142,6 @@ namespace FenreFen.TaskManager
 
                     if (taskMaster.sch_type == SceduleTypes.Anlık.ToString())
                     {
-                        DateTime dateNow = DateTime.Now;
                         // Anlık tasks are started but not awaited. The row is marked Success as
                         // soon as the task starts, and a later failure surfaces only through the
                         // returned task array, not this catch.
@@ -159,14 +158,14 @@ namespace FenreFen.TaskManager
                         DateTime dateDst = new DateTime(dateNow.Year, dateNow.Month, dateNow.Day, taskMaster.sch_attime.Hours, taskMaster.sch_attime.Minutes, taskMaster.sch_attime.Seconds);
 
                         TimeSpan schTime = new TimeSpan(taskMaster.sch_attime.Hours, taskMaster.sch_attime.Minutes, taskMaster.sch_attime.Seconds);
-                        TimeSpan atTime = new TimeSpan(dateNow.Hour, dateNow.Minute, dateNow.Second);
+                        TimeSpan timeNow = new TimeSpan(dateNow.Hour, dateNow.Minute, dateNow.Second);
                         // A daily task runs at most once per calendar day, and only after
                         // sch_attime. For example, with sch_attime 08:30:00 and a last run
                         // yesterday, a check at 08:30:01 runs it, while a check at 08:29 or a
                         // second check today does not. The comparison is strict, so exactly
                         // 08:30:00 does not run.
-                        if ((taskMaster.sch_lastrun == null && atTime > schTime) ||
-                            (taskMaster.sch_lastrun != null && dateDst.Date > taskMaster.sch_lastrun.Value.Date && atTime > schTime))
+                        if ((taskMaster.sch_lastrun == null && timeNow > schTime) ||
+                            (taskMaster.sch_lastrun != null && dateDst.Date > taskMaster.sch_lastrun.Value.Date && timeNow > schTime))
                         {
                             await TaskRunAsync(taskMaster, taskConfig);
                             taskMasterRep.Execute(string.Format("update tbl_task_master set sch_lastrun=getdate(),sch_last_result='Success' where Id = {0}", taskMaster.Id));
@@ -226,7 +225,6 @@ namespace FenreFen.TaskManager
 
                 if (taskMaster.sch_type == SceduleTypes.Anlık.ToString())
                 {
-                    DateTime dateNow = DateTime.Now;
                     Task runTask = TaskRunAsync(taskMaster, taskConfig);
                     // Parallel.ForEach bodies share TaskList, and List<T> is not thread-safe, so
                     // adds are serialized on the list itself.
@@ -243,9 +241,9 @@ namespace FenreFen.TaskManager
                     DateTime dateDst = new DateTime(dateNow.Year, dateNow.Month, dateNow.Day, taskMaster.sch_attime.Hours, taskMaster.sch_attime.Minutes, taskMaster.sch_attime.Seconds);
 
                     TimeSpan schTime = new TimeSpan(taskMaster.sch_attime.Hours, taskMaster.sch_attime.Minutes, taskMaster.sch_attime.Seconds);
-                    TimeSpan atTime = new TimeSpan(dateNow.Hour, dateNow.Minute, dateNow.Second);
-                    if ((taskMaster.sch_lastrun == null && atTime > schTime) ||
-                        (taskMaster.sch_lastrun != null && dateDst.Date > taskMaster.sch_lastrun.Value.Date && atTime > schTime))
+                    TimeSpan timeNow = new TimeSpan(dateNow.Hour, dateNow.Minute, dateNow.Second);
+                    if ((taskMaster.sch_lastrun == null && timeNow > schTime) ||
+                        (taskMaster.sch_lastrun != null && dateDst.Date > taskMaster.sch_lastrun.Value.Date && timeNow > schTime))
                     {
                         await TaskRunAsync(taskMaster, taskConfig);
                         taskMasterRep.Execute(string.Format("update tbl_task_master set sch_lastrun=getdate(),sch_last_result='Success' where Id = {0}", taskMaster.Id));
@@ -308,17 +306,16 @@ namespace FenreFen.TaskManager
             // GetEntryAssembly is null when called from unmanaged code or some test hosts, and
             // Location then throws.
             var dllPath = Assembly.GetEntryAssembly().Location;
-            Assembly SampleAssembly = Assembly.LoadFrom(dllPath);
+            Assembly entryAssembly = Assembly.LoadFrom(dllPath);
 
             // Matches on the simple type name, not the full name. If two namespaces hold a class
             // with this name, the first one returned by GetTypes is used.
-            if (SampleAssembly.GetTypes().Where(x => x.Name == ClassName).Count() == 0) throw new Exception(ClassName + " Class bulunamadı ");
-            Type type1 = SampleAssembly.GetTypes().Where(x => x.Name == ClassName).First();
+            if (entryAssembly.GetTypes().Where(x => x.Name == ClassName).Count() == 0) throw new Exception(ClassName + " Class bulunamadı ");
+            Type taskType = entryAssembly.GetTypes().Where(x => x.Name == ClassName).First();
             // Needs a public parameterless constructor. A type that does not implement
             // ITaskMasterAsync gives null here, and TaskRunAsync then throws "Task Class
             // Bulunamadı".
-            var instance = Activator.CreateInstance(type1) as ITaskMasterAsync;
-            return instance;
+            return Activator.CreateInstance(taskType) as ITaskMasterAsync;
 
 
         }

@@ -78,9 +78,9 @@ namespace FenreFen.TaskManager.CommonTasks
         {
             Stream stream = new MemoryStream();
             {
-                using (var rr = new ExcelPackage(stream))
+                using (var package = new ExcelPackage(stream))
                 {
-                    var sheet = rr.Workbook.Worksheets.Add("Ellevel_Log");
+                    var sheet = package.Workbook.Worksheets.Add("Ellevel_Log");
                     sheet.Cells.LoadFromDataTable(dataTable, true, OfficeOpenXml.Table.TableStyles.Medium2);
                     var dataColumns = dataTable.Columns;
 
@@ -103,7 +103,7 @@ namespace FenreFen.TaskManager.CommonTasks
                     // Dimension is null on an empty sheet. Because headers are always written,
                     // this sheet is never empty unless the table has no columns.
                     sheet.Cells[sheet.Dimension.Address].AutoFitColumns(); // ExceleSütunları Boyutlandır
-                    rr.Save();
+                    package.Save();
                 }
             }
 
