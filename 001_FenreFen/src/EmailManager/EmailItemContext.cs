@@ -58,11 +58,11 @@ namespace FenreFen.EmailManager
                 string[] evalSections = evalField.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries);
                 if (evalSections.Length == 2)
                 {
-                    string entityId = evalSections[0];
+                    string entityName = evalSections[0];
                     string fieldName = evalSections[1];
 
-                    if (_contextItems.ContainsKey(entityId))
-                        evalValue = this.EvaluateFieldValue(_contextItems[entityId], fieldName);
+                    if (_contextItems.ContainsKey(entityName))
+                        evalValue = this.EvaluateFieldValue(_contextItems[entityName], fieldName);
                 }
 
                 // The substituted value becomes part of the text being scanned, so a value that

@@ -77,19 +77,19 @@ namespace FenreFen.WMRepositories
         {
              PERSONEL p = checkUserWithSalt(company, personelno, password);
 
-            PER_AUTH_GROUP pER_AUTH_GROUP = new PER_AUTH_GROUP();
+            PER_AUTH_GROUP authGroup = new PER_AUTH_GROUP();
 
-            var tuple = new Tuple<PERSONEL, PER_AUTH_GROUP>(p, pER_AUTH_GROUP);
+            var tuple = new Tuple<PERSONEL, PER_AUTH_GROUP>(p, authGroup);
 
             if (p != null)
             {
-                var massProccess = new { pyscod = p.PERSRK, percat = p.PERCAT };
+                var authGroupParams = new { pyscod = p.PERSRK, percat = p.PERCAT };
 
                 string sqlCommandGrp = @"SELECT top 1 * FROM PER_AUTH_GROUP PA WHERE PYSKOD = @pyscod and PYYKOD = @percat";
-                GENERICRepository repg = new GENERICRepository(connection.ConnectionString);
-                pER_AUTH_GROUP = repg.QueryParams<PER_AUTH_GROUP>(sqlCommandGrp, massProccess).FirstOrDefault();
+                GENERICRepository genericRepo = new GENERICRepository(connection.ConnectionString);
+                authGroup = genericRepo.QueryParams<PER_AUTH_GROUP>(sqlCommandGrp, authGroupParams).FirstOrDefault();
 
-                tuple = new Tuple<PERSONEL, PER_AUTH_GROUP>(p, pER_AUTH_GROUP);
+                tuple = new Tuple<PERSONEL, PER_AUTH_GROUP>(p, authGroup);
             }
 
             return tuple;

@@ -160,8 +160,8 @@ namespace CyriTor
         /// </summary>
         public MiraTix.SAP.ServiceObjectsSAP.Results.getOutboundDelivery_Res getOutBoundDeliveryList(MiraTix.SAP.ServiceObjectsSAP.Requests.getOutboundDelivery_Req RequestBody)
         {
-            OutboundListsSAP oOutbondList = new OutboundListsSAP();
-            return oOutbondList.getOutboundDeliveryList(RequestBody);
+            OutboundListsSAP oOutboundList = new OutboundListsSAP();
+            return oOutboundList.getOutboundDeliveryList(RequestBody);
         }
         public MiraTix.SAP.ServiceObjectsSAP.Results.getInboundDeliveryList_Res getInboundDeliveryList(MiraTix.SAP.ServiceObjectsSAP.Requests.getInboundDeliveryList_Req RequestBody)
         {

@@ -8,9 +8,9 @@ namespace WMSServiceCore.Helpers
     {
         /// <summary>
         /// Looks the user up in the integration database, using the single- or multi-connection
-        /// query. isPassordEncrypted is accepted but not read here.
+        /// query. isPasswordEncrypted is accepted but not read here.
         /// </summary>
-        public ServiceUserModel AuthControl(string username, string password, bool isPassordEncrypted = false, bool isMultiConnection = false)
+        public ServiceUserModel AuthControl(string username, string password, bool isPasswordEncrypted = false, bool isMultiConnection = false)
         {
             ServiceUserRepository _userRepo = new ServiceUserRepository(ConnectionSettings.Entegrasyon);
             FirmaRepository firmaRepo = new FirmaRepository(ConnectionSettings.Entegrasyon);

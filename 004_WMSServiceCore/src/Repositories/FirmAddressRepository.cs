@@ -29,8 +29,7 @@ namespace WMSServiceCore.Repositories
         public FirmAddressModel Get(long ID)
         {
             FirmAddressModel result = new FirmAddressModel();
-            ENT002_ADR ent200_ADR = ENT002_ADRRep.Get(ID);
-            result.ENT002_ADR = ent200_ADR;
+            result.ENT002_ADR = ENT002_ADRRep.Get(ID);
             return result;
         }
 

@@ -56,7 +56,7 @@ namespace WMSServiceCore.Repositories
                                 INNER JOIN ENT007 E7 with(nolock) ON E6.S06SKOD = E7.S07SIRK AND E6.S06TESL = E7.S07TESL 
 								INNER JOIN ENT015 E15 with(nolock) ON E7.S07SIRK = E15.S15SKOD AND E7.S07TESL = E15.S15SIPN AND E7.S07KALN = E15.S15KALN " + whereCond + " AND E15.S15SIPN IS NOT NULL";
 
-            string ent00771EntityQuery = @"SELECT E71.* 
+            string ent0071EntityQuery = @"SELECT E71.* 
                                 FROM ENT006 E6 with(nolock) 
                                 INNER JOIN ENT0071 E71 with(nolock) ON E6.S06SKOD = E71.S71SIRKET 
                                         AND E6.S06TESL = E71.S71TESL" + whereCond;
@@ -68,7 +68,7 @@ namespace WMSServiceCore.Repositories
                 ent007EntityList = db.Query<ENT007>(ent007EntityQuery).ToList();
                 ent009EntityList = db.Query<ENT009>(ent009EntityQuery).ToList();
                 ent015EntityList = db.Query<ENT015>(ent015EntityQuery).ToList();
-                ent0071EntityList = db.Query<ENT0071>(ent00771EntityQuery).ToList();
+                ent0071EntityList = db.Query<ENT0071>(ent0071EntityQuery).ToList();
                 foreach (ENT006 c in mainEntityList)
                 {
 

@@ -186,10 +186,10 @@ namespace WMSServiceCore.ServiceUI
                     else if(getVal)
                     {
                         var valField = field.GetValue(tt);
-                        string ccsp = "";
+                        string scaleSuffix = "";
                         if (valField != null)
-                            ccsp = ((decimal)valField) - Math.Truncate((decimal)valField) != 0 ? "(15,3) " : "";
-                        result = " decimal "+ ccsp + (field.GetValue(tt) != null ? " = " + field.GetValue(tt).ToString().Replace(",", ".") : "");
+                            scaleSuffix = ((decimal)valField) - Math.Truncate((decimal)valField) != 0 ? "(15,3) " : "";
+                        result = " decimal "+ scaleSuffix + (field.GetValue(tt) != null ? " = " + field.GetValue(tt).ToString().Replace(",", ".") : "");
                     }
                     else
                     {

@@ -42,10 +42,10 @@ namespace FenreFen.WebUI.Repositories
                                        and password = @passWord 
                                        and isServisUser = {0} and statu = 1 ", isServisUser.ToString());
 
-            var occupationList = QueryGeneric<ServiceUserModel>(sql, new { userName, passWord = getMD5Encrypt(passWord) });
+            var matchingUsers = QueryGeneric<ServiceUserModel>(sql, new { userName, passWord = getMD5Encrypt(passWord) });
 
-            if (occupationList.Count() == 1)
-                return occupationList.FirstOrDefault();
+            if (matchingUsers.Count() == 1)
+                return matchingUsers.FirstOrDefault();
             else
                 return null;
 
@@ -54,8 +54,8 @@ namespace FenreFen.WebUI.Repositories
         public bool checkUserName(string userName)
         {
             string sql = "select * from tbl_user with(nolock) where username = @userName";
-            IEnumerable<ServiceUserModel> occupationList = QueryGeneric<ServiceUserModel>(sql, new { userName });
-            if (occupationList.Count() == 1)
+            IEnumerable<ServiceUserModel> matchingUsers = QueryGeneric<ServiceUserModel>(sql, new { userName });
+            if (matchingUsers.Count() == 1)
                 return true;
             else
                 return false;

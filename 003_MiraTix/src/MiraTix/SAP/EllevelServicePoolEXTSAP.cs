@@ -27,32 +27,24 @@ namespace MiraTix.SAP
         }
 
         /// <summary>
-        /// Each operation builds a new handler per call and returns its result directly; the local
-        /// result objects created first are never returned.
+        /// Each operation builds a new handler per call and returns its result directly.
         /// </summary>
         public updIntegrationTable_Res updIntegrationTable(updIntegrationTable_Req RequestBody)
         {
-            updIntegrationTable_Res updIntegrationTable_Res = new updIntegrationTable_Res();
             ServiceObjectsSAP.Services.Extras.IntegrationTableSAP updIntegrationTable = new ServiceObjectsSAP.Services.Extras.IntegrationTableSAP();
             return updIntegrationTable.updIntegrationTable(RequestBody);
         }
 
         public getViewData_Res getViewData(getViewData_Req RequestBody)
         {
-            getViewData_Res getViewData_Res = new getViewData_Res();
             ServiceObjectsSAP.Services.ViewDataSAP getViewData = new ServiceObjectsSAP.Services.ViewDataSAP();
             return getViewData.getViewData(RequestBody);
         }
 
-        /// <summary>
-        /// The local names reuse the integration-table wording, but this delegates to
-        /// ATFPaletBlokeCozSAP.
-        /// </summary>
         public addATFPaletBlokeCoz_Res addATFPaletBlokeCoz(addATFPaletBlokeCoz_Req RequestBody)
         {
-            addATFPaletBlokeCoz_Res updIntegrationTable_Res = new addATFPaletBlokeCoz_Res();
-            ServiceObjectsSAP.Services.Extras.ATFPaletBlokeCozSAP updIntegrationTable = new ServiceObjectsSAP.Services.Extras.ATFPaletBlokeCozSAP();
-            return updIntegrationTable.addATFPaletBlokeCoz(RequestBody);
+            ServiceObjectsSAP.Services.Extras.ATFPaletBlokeCozSAP atfPaletBlokeCoz = new ServiceObjectsSAP.Services.Extras.ATFPaletBlokeCozSAP();
+            return atfPaletBlokeCoz.addATFPaletBlokeCoz(RequestBody);
         }
 
         /// <summary>
@@ -61,8 +53,8 @@ namespace MiraTix.SAP
         /// </summary>
         public addSalesOrderRequest_Res addSalesOrderRequest(CyriTor.ServiceObjectsSAP.Requests.addSalesOrderRequest_Req RequestBody)
         {
-            ServiceObjectsSAP.Services.Extras.SalesOrderRequestSAP getViewData = new ServiceObjectsSAP.Services.Extras.SalesOrderRequestSAP();
-            return getViewData.addSalesOrderRequest(RequestBody);
+            ServiceObjectsSAP.Services.Extras.SalesOrderRequestSAP salesOrderRequest = new ServiceObjectsSAP.Services.Extras.SalesOrderRequestSAP();
+            return salesOrderRequest.addSalesOrderRequest(RequestBody);
         }
 
         /// <summary>

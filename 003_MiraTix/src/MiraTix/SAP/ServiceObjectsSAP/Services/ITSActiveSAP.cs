@@ -15,7 +15,7 @@ namespace MiraTix.SAP.ServiceObjectsSAP.Services
     {
         public addITS_Active_Res addITSActive(addITS_Active_Req reqSAP)
         {
-            ITSActive goraSirala = new ITSActive();
+            ITSActive itsActive = new ITSActive();
 
             ITSActive.addITS_Active_Req req_ao = new ITSActive.addITS_Active_Req();
             ITSActive.addITS_Active_Res res = new ITSActive.addITS_Active_Res();
@@ -35,7 +35,7 @@ namespace MiraTix.SAP.ServiceObjectsSAP.Services
             req_ao.password = reqSAP.password;
             req_ao.ITSActiveList = reqSAP.ITSActiveList;
 
-            res = goraSirala.addITSActive(req_ao);
+            res = itsActive.addITSActive(req_ao);
 
             res_saps.state = res.state;
             res_saps.message = res.message;
