@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Owin.Security.OAuth, which no registry here serves: the options, the provider and the
-// three contexts 002_RalraTec's AuthorizationServerProvider uses, and the token endpoint that drives them
+// three contexts RalraTec's AuthorizationServerProvider uses, and the token endpoint that drives them
 // (POST <TokenEndpointPath>, form grant_type=password).
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for the Owin package (IAppBuilder) and for the app-builder extension methods of
-// Microsoft.Owin.Security.OAuth, which no registry here serves. Only what 002_RalraTec's Startup calls.
+// Microsoft.Owin.Security.OAuth, which no registry here serves. Only what RalraTec's Startup calls.
 using System;
 using System.Net;
 using System.Threading.Tasks;

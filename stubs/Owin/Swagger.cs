@@ -1,5 +1,5 @@
 // Stand-in for Swashbuckle.Core's Swagger document types (Swashbuckle.Swagger), which no registry here serves:
-// only the members 002_RalraTec's AuthTokenOperation document filter fills in.
+// only the members RalraTec's AuthTokenOperation document filter fills in.
 using System.Collections.Generic;
 using System.Web.Http.Description;
 
