@@ -19,8 +19,8 @@ namespace FenreFen.Helpers
         /// </summary>
         public List<ConnectionModel> getConnectionList(string encrStrXML)
         {
-            Crypto cs = new Crypto();
-            var res = Mapper.XmlDeserializeFromString<List<ConnectionModel>>(cs.DecryptString(encrStrXML));
+            Crypto crypto = new Crypto();
+            var res = Mapper.XmlDeserializeFromString<List<ConnectionModel>>(crypto.DecryptString(encrStrXML));
             return res;
         }
 

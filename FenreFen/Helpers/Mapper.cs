@@ -140,9 +140,9 @@ namespace FenreFen.Helpers
 
             XmlSerializer xmlSerializer = new XmlSerializer(toSerialize.GetType());
 
-            FileStream objSW = File.Create(Path);
-            xmlSerializer.Serialize(objSW, toSerialize);
-            objSW.Close();
+            FileStream fileStream = File.Create(Path);
+            xmlSerializer.Serialize(fileStream, toSerialize);
+            fileStream.Close();
 
         }
 

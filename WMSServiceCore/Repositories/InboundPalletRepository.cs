@@ -32,10 +32,10 @@ namespace WMSServiceCore.Repositories
             #region filtering
             // PalletNo and Status must parse as numbers when given, and the parsed values are what
             // go into the query.
-            long palletNo; bool test = long.TryParse(query.PalletNo, out palletNo);
-            if (!test && !string.IsNullOrEmpty(query.PalletNo)) throw new Exception("Palet No Numeric değer içermelidir");
-            int palletStatus; test = int.TryParse(query.Status, out palletStatus);
-            if (!test && !string.IsNullOrEmpty(query.Status)) throw new Exception("Statu alanı Numeric değer içermelidir");
+            long palletNo; bool parsed = long.TryParse(query.PalletNo, out palletNo);
+            if (!parsed && !string.IsNullOrEmpty(query.PalletNo)) throw new Exception("Palet No Numeric değer içermelidir");
+            int palletStatus; parsed = int.TryParse(query.Status, out palletStatus);
+            if (!parsed && !string.IsNullOrEmpty(query.Status)) throw new Exception("Statu alanı Numeric değer içermelidir");
 
             if (!string.IsNullOrEmpty(query.CompanyCode)) whereClause += getInWhereStr("E5.S05SKOD", query.CompanyCode);
             if (!string.IsNullOrEmpty(query.WarehouseCode)) whereClause += getInWhereStr("E5.S05DEPO", query.WarehouseCode);

@@ -48,27 +48,27 @@ namespace WMSServiceCore.ServiceUI
         {
             StringBuilder txt = new StringBuilder();
             UserExitModel result = new UserExitModel();
-            var x = Mapper.getObjectType("Models", TableName);
-            if (x == null)
-                x = Mapper.getObjectType("WMModels", TableName);
-            if (x == null)
+            var tableType = Mapper.getObjectType("Models", TableName);
+            if (tableType == null)
+                tableType = Mapper.getObjectType("WMModels", TableName);
+            if (tableType == null)
                 throw new Exception(TableName + " table Model Bulunamadı");
-            var y = Mapper.getObjectType("WMModels", PropTableName);
+            var propTableType = Mapper.getObjectType("WMModels", PropTableName);
             txt.AppendLine("/*Destination Table Fields*/");
-            foreach (PropertyInfo field in x.GetProperties())
+            foreach (PropertyInfo field in tableType.GetProperties())
             {
                 string tpe = "";
-                tpe = getTypedValue(false, x, field);
+                tpe = getTypedValue(false, tableType, field);
                 txt.AppendLine("DECLARE @" + field.Name + " " + tpe + ";");
             }
-            if (y != null)
+            if (propTableType != null)
             {
                 txt.AppendLine("/*Prop Table Fields*/");
-                foreach (PropertyInfo field in y.GetProperties())
+                foreach (PropertyInfo field in propTableType.GetProperties())
                 {
                     string tpe = "";
-                    tpe = getTypedValue(false, y, field);
-                    txt.AppendLine("DECLARE @" + y.Name + "1_" + field.Name + " " + tpe + ";");
+                    tpe = getTypedValue(false, propTableType, field);
+                    txt.AppendLine("DECLARE @" + propTableType.Name + "1_" + field.Name + " " + tpe + ";");
                 }
             }
             result.declare_text = txt.ToString();
@@ -76,8 +76,8 @@ namespace WMSServiceCore.ServiceUI
             txt.AppendLine("/*Kullanıcı Kod Bölümü End*/");
             txt.Clear();
             txt.AppendLine("SELECT ");
-            var LastField = x.GetProperties().Last();
-            foreach (PropertyInfo field in x.GetProperties())
+            var LastField = tableType.GetProperties().Last();
+            foreach (PropertyInfo field in tableType.GetProperties())
             {
                 txt.Append("@" + field.Name + " as " + field.Name + ",");
             }
