@@ -85,26 +85,31 @@ namespace WarehouseIntegration.Tests
         [Fact]
         public void InboundDeliveryList()
         {
-            Rows("ENT016_MST", new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B1", S16AKOD = "D1" }, new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B2", S16AKOD = "D1" });
-            Rows("ENT016", new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B1", S16KALN = "10", S16SKU = "SKU1" }, new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B2", S16KALN = "10", S16SKU = "SKU2" });
-            Rows("ENT005", new { S05SKOD = "C19", S05SIPN = "B1", S05KALN = "10", S05HKOD = "H1", S05UNO = 1901, S05PALN = 1901 });
-            Rows("ENT005_SERIAL", new { S05SKOD = "C19", S05UNO = 1901, S05SERI = "SER1" });
-            Rows("ENT016_IRS", new { S16SKOD = "C19", S16HKOD = "H1", S16SIPN = "B1", S16IRSN = "IRS1" });
+            // B1 twice, under movement types H1 and H2: each header gets its own rows.
+            Rows("ENT016_MST", new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B1", S16AKOD = "D1" }, new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B2", S16AKOD = "D1" },
+                new { S16SKOD = "C19", S16HKOD = "H2", S16BNUM = "B1", S16AKOD = "D1" });
+            Rows("ENT016", new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B1", S16KALN = "10", S16SKU = "SKU1" }, new { S16SKOD = "C19", S16HKOD = "H1", S16BNUM = "B2", S16KALN = "10", S16SKU = "SKU2" },
+                new { S16SKOD = "C19", S16HKOD = "H2", S16BNUM = "B1", S16KALN = "10", S16SKU = "SKU3" });
+            Rows("ENT005", new { S05SKOD = "C19", S05SIPN = "B1", S05KALN = "10", S05HKOD = "H1", S05UNO = 1901, S05PALN = 1901 }, new { S05SKOD = "C19", S05SIPN = "B1", S05KALN = "10", S05HKOD = "H2", S05UNO = 1902, S05PALN = 1902 });
+            Rows("ENT005_SERIAL", new { S05SKOD = "C19", S05UNO = 1901, S05SERI = "SER1" }, new { S05SKOD = "C19", S05UNO = 1902, S05SERI = "SER3" });
+            Rows("ENT016_IRS", new { S16SKOD = "C19", S16HKOD = "H1", S16SIPN = "B1", S16IRSN = "IRS1" }, new { S16SKOD = "C19", S16HKOD = "H2", S16SIPN = "B1", S16IRSN = "IRS3" });
             var r = List("getInboundDeliveryList", "<InboundDeliveryQuery><CompanyCode>C19</CompanyCode><OrderNumber>B1</OrderNumber></InboundDeliveryQuery>");
-            Assert.Equal(new[] { "B1" }, Of(r, "ENT016_MST", "S16BNUM"));
-            Assert.Equal(new[] { "SKU1", "SER1", "IRS1" }, Of(r, "ENT016_List", "S16SKU").Concat(Of(r, "ENT005Serial_List", "S05SERI")).Concat(Of(r, "ENT016_IRS_List", "S16IRSN")));
+            Assert.Equal(new[] { "B1 H1 SKU1 SER1 IRS1", "B1 H2 SKU3 SER3 IRS3" }, r.Descendants(ServeFixture.Ns + "InboundDelivery").Select(d => string.Join(" ", Of(d, "ENT016_MST", "S16BNUM")
+                .Concat(Of(d, "ENT016_MST", "S16HKOD")).Concat(Of(d, "ENT016_List", "S16SKU")).Concat(Of(d, "ENT005Serial_List", "S05SERI")).Concat(Of(d, "ENT016_IRS_List", "S16IRSN")))));
         }
 
         [Fact]
         public void InboundATFList()
         {
             Rows("ENT016_IRS", new { S16SKOD = "C20", S16HKOD = "H1", S16SIPN = "A1", S16KALN = "10", S16SKU = "SKU1", S16ATFN = 2001 },
-                new { S16SKOD = "C20", S16HKOD = "H1", S16SIPN = "A2", S16KALN = "10", S16SKU = "SKU1", S16ATFN = 2002 });
-            Rows("ENT005", new { S05SKOD = "C20", S05SIPN = "A1", S05KALN = "10", S05HKOD = "H1", S05MALK = "SKU1", S05ATFNO = 2001, S05UNO = 2001 });
-            Rows("ENT005_SERIAL", new { S05SKOD = "C20", S05UNO = 2001, S05SERI = "SER1" });
+                new { S16SKOD = "C20", S16HKOD = "H1", S16SIPN = "A2", S16KALN = "10", S16SKU = "SKU1", S16ATFN = 2002 },
+                new { S16SKOD = "C20", S16HKOD = "H2", S16SIPN = "A1", S16KALN = "10", S16SKU = "SKU1", S16ATFN = 2001 });
+            Rows("ENT005", new { S05SKOD = "C20", S05SIPN = "A1", S05KALN = "10", S05HKOD = "H1", S05MALK = "SKU1", S05ATFNO = 2001, S05UNO = 2001 },
+                new { S05SKOD = "C20", S05SIPN = "A1", S05KALN = "10", S05HKOD = "H2", S05MALK = "SKU1", S05ATFNO = 2001, S05UNO = 2003 });
+            Rows("ENT005_SERIAL", new { S05SKOD = "C20", S05UNO = 2001, S05SERI = "SER1" }, new { S05SKOD = "C20", S05UNO = 2003, S05SERI = "SER3" });
             var r = List("getInboundATFList", "<InboundDeliveryQuery><CompanyCode>C20</CompanyCode><OrderNumber>A1</OrderNumber></InboundDeliveryQuery>");
-            Assert.Equal(new[] { "A1" }, Of(r, "S16SIPN"));
-            Assert.Equal(new[] { "SER1" }, Of(r, "S05SERI"));
+            Assert.Equal(new[] { "A1", "A1" }, Of(r, "S16SIPN"));
+            Assert.Equal(new[] { "SER1", "SER3" }, Of(r, "S05SERI"));
         }
 
         [Fact]

@@ -87,5 +87,8 @@ namespace FenreFen.WMModels
         [DataMember(Order = 20)]
         [Computed]
         public string S05KALN { get; set; }        
+
+        [Computed]
+        public string S05HKOD { get; set; }
     }
 }

@@ -56,7 +56,7 @@ namespace WMSServiceCore.Repositories
 
             string selectQuery = @"SELECT E16M.* FROM ENT016_IRS E16M with(nolock) " + whereStr;
 
-            string selectQueryE5Serial = @"SELECT E5S.* , E5.S05SKOD ,S05SIPN ,S05KALN
+            string selectQueryE5Serial = @"SELECT E5S.* , E5.S05SKOD ,S05SIPN ,S05KALN ,S05HKOD
                                 FROM ENT016_IRS E16M with(nolock) 
                                 LEFT OUTER JOIN ENT005 E5 with(nolock) ON E5.S05SKOD = E16M.S16SKOD 
                                                     AND E5.S05ATFNO = E16M.S16ATFN 
@@ -76,7 +76,7 @@ namespace WMSServiceCore.Repositories
                     InboundATFModel model = new InboundATFModel()
                     {
                         ENT016_IRS = master,
-                        ENT005Serial_List = list5Serial.Where(x => x.S05SKOD == master.S16SKOD && x.S05SIPN == master.S16SIPN && x.S05KALN == master.S16KALN).ToList()
+                        ENT005Serial_List = list5Serial.Where(x => x.S05SKOD == master.S16SKOD && x.S05HKOD == master.S16HKOD && x.S05SIPN == master.S16SIPN && x.S05KALN == master.S16KALN).ToList()
                     };
 
                     resultList.Add(model);

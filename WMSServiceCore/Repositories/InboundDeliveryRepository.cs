@@ -58,7 +58,7 @@ namespace WMSServiceCore.Repositories
                                 INNER JOIN ENT016 E16 with(nolock) ON E16.S16SKOD = E16M.S16SKOD AND E16.S16HKOD = E16M.S16HKOD
                                         AND E16.S16BNUM = E16M.S16BNUM " + whereStr;
 
-            string selectQueryE5Serial = @"SELECT E5S.* , E5.S05SIPN , E5.S05KALN
+            string selectQueryE5Serial = @"SELECT E5S.* , E5.S05SIPN , E5.S05KALN , E5.S05HKOD
                                 FROM ENT016_MST E16M with(nolock)
                                 INNER JOIN ENT016 E16 with(nolock) ON E16.S16SKOD = E16M.S16SKOD AND E16.S16BNUM = E16M.S16BNUM AND E16.S16HKOD = E16M.S16HKOD
                                 INNER JOIN ENT005 E5 with(nolock) ON E5.S05SKOD = E16.S16SKOD 
@@ -87,10 +87,10 @@ namespace WMSServiceCore.Repositories
                     InboundDeliveryModel model = new InboundDeliveryModel()
                     {
                         ENT016_MST = master,
-                        ENT016_List = list2.Where(x => x.S16SKOD == master.S16SKOD && x.S16BNUM == master.S16BNUM).ToList()
+                        ENT016_List = list2.Where(x => x.S16SKOD == master.S16SKOD && x.S16HKOD == master.S16HKOD && x.S16BNUM == master.S16BNUM).ToList()
                     };
-                    model.ENT005Serial_List.AddRange(list5Serial.Where(x => x.S05SKOD == master.S16SKOD && x.S05SIPN == master.S16BNUM).ToList());
-                    model.ENT016_IRS_List.AddRange( list16IRS.Where(x => x.S16SKOD == master.S16SKOD && x.S16SIPN == master.S16BNUM).ToList());
+                    model.ENT005Serial_List.AddRange(list5Serial.Where(x => x.S05SKOD == master.S16SKOD && x.S05HKOD == master.S16HKOD && x.S05SIPN == master.S16BNUM).ToList());
+                    model.ENT016_IRS_List.AddRange( list16IRS.Where(x => x.S16SKOD == master.S16SKOD && x.S16HKOD == master.S16HKOD && x.S16SIPN == master.S16BNUM).ToList());
 
                     resultList.Add(model);
                 }
