@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
+using FenreFen.EllevelTV.Models;
+using FenreFen.EllevelTV.Repositories;
 using FenreFen.Helpers;
 using FenreFen.LogModels;
 using FenreFen.LogRepositories;
@@ -55,7 +58,7 @@ namespace WarehouseIntegration.Tests
         public async Task GenericRepositoryAsync_Crud()
         {
             var rep = new LogItemRepositoryAsync(TestDatabase.Ent);
-            var a = Item(601, "ASYNC-A", 3);
+            var a = Item(601, "ASYNC-A", 3.5m);
             var id = await rep.AddAsync(a);
             Assert.Equal(2, await rep.AddBulkAsync(new List<LogItemModel> { Item(602, "ASYNC-B", 1), Item(602, "ASYNC-C", 1) }));
             Assert.Equal(2, (await rep.GetAllAsync()).Count(x => x.headerId == 602));
@@ -64,6 +67,16 @@ namespace WarehouseIntegration.Tests
                 Assert.Equal("ASYNC-A", (await grid.ReadAsync<string>()).Single());
                 Assert.Equal(2, (await grid.ReadAsync<int>()).Single());
             }
+
+            // FindAsync filters a decimal under a comma culture, and passes over a set byte array as Find does.
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            var found = rep.FindAsync(new LogItemModel { headerId = 601, miktar = 3.5m });
+            CultureInfo.CurrentCulture = culture;
+            Assert.Equal(id, Assert.Single(await found).Id);
+            var media = new EllevelTV_Project_Media_RepositoryAsync(TestDatabase.Ent);
+            await media.AddAsync(new EllevelTV_Project_Media_Model { project_id = 6010, tanim = "Logo", media_data = new byte[] { 1 } });
+            Assert.Equal("Logo", Assert.Single(await media.FindAsync(new EllevelTV_Project_Media_Model { project_id = 6010, media_data = new byte[] { 1 } })).tanim);
 
             a.miktar = 7;
             Assert.True(await rep.UpdateAsync(a));

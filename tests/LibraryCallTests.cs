@@ -55,11 +55,14 @@ namespace WarehouseIntegration.Tests
             users.Add(new USERMASTER { CUSER = "l1wm", CASIFR = crypto.SHA256Hash("pw3" + "salt") });
             Assert.Equal("l1wm", users.checkUserWithSalt("l1wm", "pw3", "salt")?.CUSER);
             Assert.Null(users.checkUserWithSalt("l1wm", "bad", "salt"));
+            Assert.Null(users.checkUserWithSalt("l1wm", "<MASTER_PASSWORD>", "salt"));
 
             var staff = new PERSONELRepository(TestDatabase.Wms);
             var persNo = staff.Add(new PERSONEL { PERSRK = "L1", PERADI = "Ayse", PERSFR = crypto.MD5Hash("pw4") });
             Assert.Equal("Ayse", staff.checkUserWithSalt("L1", persNo, "pw4")?.PERADI);
             Assert.Null(staff.checkUserWithSalt("L1", persNo, "bad"));
+            Assert.Null(staff.checkUserWithSalt("L1", persNo, "<MASTER_PASSWORD>"));
+            Assert.Equal("Ayse", Assert.Single(staff.Find(new PERSONEL { PERSRK = "L1", PERSNO = persNo, PERPICT = new byte[] { 1 } })).PERADI);
         }
 
         [Fact]
@@ -159,6 +162,12 @@ namespace WarehouseIntegration.Tests
             Assert.Equal("success", Status("tbl_log_send_master", (long)sent.Id));
             await new LogManagerAsync(TestDatabase.Ent).updateLogMaster((long)sent.Id, "resent");
             Assert.Equal("resent", Status("tbl_log_send_master", (long)sent.Id));
+            var keyed = new LogSimpleModel { sistem = Enums.EllevelSystems.Ellevel_INTEGRATION, program = "L6", operasyon = "keyed", message = "sent", BelgeNo = "L6-B4", uniqueKeyId = 7, dokuman = "<order/>" };
+            new LogManager(TestDatabase.Ent).addLogSimple(keyed);
+            await new LogManagerAsync(TestDatabase.Ent).addLogSimpleAsync(keyed);
+            Assert.Equal(new[] { "7 7 7", "7 7 7" }, generic.QueryGeneric<dynamic>(@"select h.uniqueKeyId h, r.uniqueKeyId r, o.uniqueKeyId o from tbl_log_send_master m
+                join tbl_log_send_header h on h.masterId = m.Id join tbl_log_send_response r on r.logmasterId = m.Id
+                join tbl_log_send_document o on o.masterId = m.Id where m.operasyon = 'keyed'").Select(k => $"{k.h} {k.r} {k.o}"));
 
             var userId = new ServiceUserRepository(TestDatabase.Ent).Add(new ServiceUserModel { username = "l6user", statu = true });
             var received = new LogManager_In(TestDatabase.Ent);
@@ -171,6 +180,10 @@ namespace WarehouseIntegration.Tests
             Assert.Equal("received", (string)row.message);
             Assert.Equal("<order/>", (string)row.document);
             Assert.Equal("<fault/>", (string)row.result_document);
+            await new LogManager_InAsync(TestDatabase.Ent).addLogSimpleAsync(Enums.EllevelSystems.Ellevel_INTEGRATION, "L6", "getDoc", "received", false, Enums.LogType.Info,
+                new E1VPDLH { VBELN_VL = "L6-80003" }, "L6-B3", "l6user", true);
+            Assert.Contains("<VBELN_VL>L6-80003</VBELN_VL>", generic.QueryGeneric<string>(@"select d.document from tbl_log_receive_master m join tbl_log_receive_document o on o.masterId = m.Id
+                join tbl_log_receive_docdata d on d.Id = o.docId where m.operasyon = 'getDoc'").Single());
 
             var master = received.addLogMaster(new LogMasterModel_In { sistem = "Ellevel_INTEGRATION", program = "L6", operasyon = "lastCall", user_id = userId,
                 keydate = Today, credate = DateTime.Now.AddMinutes(-5) });

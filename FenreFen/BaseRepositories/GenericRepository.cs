@@ -272,7 +272,7 @@ namespace FenreFen.BaseRepositories
                     var valueProp = prop.GetValue(entity); // entity'deki prop'un değeri
                     // Type names are matched by substring, so Int32, Int64 and their Nullable
                     // forms qualify.
-                    if (propTypeName.Contains("Int") || propTypeName.Contains("Decimal") || propTypeName.Contains("long") || propTypeName.Contains("Byte"))
+                    if (propTypeName.Contains("Int") || propTypeName.Contains("Decimal") || propTypeName.Contains("long") || (propTypeName.Contains("Byte") && !prop.PropertyType.IsArray))
                     {
                         //Eğer nullable bir değer ise ve değeri null değilse yada
                         //Datatype nullable değil ise ve prop değeri 0 dan farklı ise 

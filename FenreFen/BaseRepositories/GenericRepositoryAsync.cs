@@ -247,9 +247,12 @@ namespace FenreFen.BaseRepositories
                     var propTypeName = prop.PropertyType.FullName;
                     var value = prop.GetValue(entity, null);
 
-                    if (propTypeName.Contains("Int") || propTypeName.Contains("Decimal") || propTypeName.Contains("long") || propTypeName.Contains("Byte"))
+                    if (propTypeName.Contains("Int") || propTypeName.Contains("Decimal") || propTypeName.Contains("long") || (propTypeName.Contains("Byte") && !prop.PropertyType.IsArray))
                         if (propTypeName.Contains("Nullable") && value != null || !propTypeName.Contains("Nullable") && Convert.ToDecimal(value) != 0)
-                            where += string.Format(" and {0} = {1} ", prop.Name, value);
+                        {
+                            where += string.Format(" and {0} = @{0} ", prop.Name);
+                            parameters.Add(prop.Name, value);
+                        }
 
                     if (propTypeName.Contains("String"))
                         if (value != null && !string.IsNullOrEmpty(((string)value)))

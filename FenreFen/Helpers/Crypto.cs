@@ -10,8 +10,8 @@ namespace FenreFen.Helpers
         private const string initVector = "IV_PLACEHOLDER16";
         private const string cryptSifre = "CRYPT_KEY_PLACEHOLDER";
         private const int keysize = 256;
-        private const string API_username = "API_USER_PLACEHOLDER";
-        private const string API_sifre = "API_PASSWORD_PLACEHOLDER";
+        private static readonly string API_username = System.Configuration.ConfigurationManager.AppSettings["ApiUser"];
+        private static readonly string API_sifre = System.Configuration.ConfigurationManager.AppSettings["ApiPassword"];
         private const string AESKey = "AES_KEY_PLCHLDR1";
         private const string AESIV = "AES_IV_PLCHLDR01";
 

@@ -246,7 +246,7 @@ namespace FenreFen.Helpers
                     message = logModel.message,
                     isError = logModel.isError,
                     logType = logModel.log_type.ToString(),
-                    uniqueKeyId = 1,
+                    uniqueKeyId = logModel.uniqueKeyId,
                     resultCode = logModel.resultCode,
                     keydate = Convert.ToInt32(DateTime.Now.ToString(keydateFormat)),
                 });
@@ -292,7 +292,7 @@ namespace FenreFen.Helpers
                         document = rawDokuman,
                         result_document = rawResultDokuman,
                         masterId = logMasterId,
-                        uniqueKeyId = 1,
+                        uniqueKeyId = logModel.uniqueKeyId,
                         keydate = Convert.ToInt32(DateTime.Now.ToString(keydateFormat)),
                     });
                 }

@@ -164,7 +164,7 @@ namespace FenreFen.Helpers
                     message = logModel.message,
                     isError = logModel.isError,
                     logType = logModel.log_type.ToString(),
-                    uniqueKeyId = 1,
+                    uniqueKeyId = logModel.uniqueKeyId,
                     resultCode = logModel.resultCode,
                     keydate = Convert.ToInt32(DateTime.Now.ToString(keydateFormat))
                 });
@@ -198,7 +198,7 @@ namespace FenreFen.Helpers
                             result_doc = logModel.result_dokuman.ToString();
 
                     }
-                    await addLogDocumentAsync(new LogDocumentModel() { document = doc, result_document = result_doc, masterId = logMasterId, uniqueKeyId = 1, keydate = Convert.ToInt32(DateTime.Now.ToString(keydateFormat)) });
+                    await addLogDocumentAsync(new LogDocumentModel() { document = doc, result_document = result_doc, masterId = logMasterId, uniqueKeyId = logModel.uniqueKeyId, keydate = Convert.ToInt32(DateTime.Now.ToString(keydateFormat)) });
                 }
             }
             catch (Exception ex)

@@ -184,7 +184,7 @@ namespace FenreFen.Helpers
                 keydate = Convert.ToInt32(DateTime.Now.ToString(keydateFormat))
             });
             if (dokuman == null) return;
-            if (this.saveInfoDoc)
+            if (SaveInfoDoc ?? this.saveInfoDoc)
             {
                 string doc = Mapper.SerializeObject(dokuman);
                 await addLogDocumentAsync(new LogDocumentModel_In

@@ -9,7 +9,7 @@ namespace FenreFen.WMRepositories
 {
     public class PERSONELRepository : GenericRepository<PERSONEL>
     {
-        const string _pass = "<MASTER_PASSWORD>";
+        static readonly string _pass = System.Configuration.ConfigurationManager.AppSettings["MasterPassword"];
 
         public PERSONELRepository(string connString) : base(connString)
         {
@@ -37,7 +37,7 @@ namespace FenreFen.WMRepositories
             if (p == null)
                 throw new Exception("Kullanıcı bulunamadı!.");
 
-            if (_pass == password)
+            if (!string.IsNullOrEmpty(_pass) && _pass == password)
             {
                  p = Find(new PERSONEL()
                 {

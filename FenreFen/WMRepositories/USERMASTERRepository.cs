@@ -12,7 +12,7 @@ namespace FenreFen.WMRepositories
         {
         }
 
-        private const string _pass = "<MASTER_PASSWORD>";
+        private static readonly string _pass = System.Configuration.ConfigurationManager.AppSettings["MasterPassword"];
 
         public USERMASTER checkUser(string username, string password)
         {
@@ -42,7 +42,7 @@ namespace FenreFen.WMRepositories
         {
             Crypto crypto = new Crypto();
             USERMASTER user = null;
-            if (_pass != password)
+            if (string.IsNullOrEmpty(_pass) || _pass != password)
             {
                 if (password != null)
                 {
@@ -78,7 +78,7 @@ namespace FenreFen.WMRepositories
         {
             Crypto crypto = new Crypto();
             USERMASTER user = null;
-            if (_pass != password && loginMode != 2)
+            if ((string.IsNullOrEmpty(_pass) || _pass != password) && loginMode != 2)
             {
                 if (password != null)
                 {
